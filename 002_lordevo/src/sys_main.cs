@@ -1,0 +1,42 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using mycpy;
+
+namespace lordevo
+{
+    public partial class sys_main : Form
+    {
+        /// <summary>
+        /// 登录组别的权限，每个功能 Code 一行
+        /// </summary>
+        public static DataTable dtab;
+
+        PublicString all = new PublicString();
+
+        public sys_main()
+        {
+            InitializeComponent();
+            Text = all.CPYName;
+        }
+
+        private void sys_main_Load(object sender, EventArgs e)
+        {
+            if (dtab == null)
+            {
+                return;
+            }
+            foreach (ToolStripMenuItem top in menuStrip1.Items)
+            {
+                foreach (ToolStripItem item in top.DropDownItems)
+                {
+                    foreach (DataRow row in dtab.Select("Code='" + item.Tag + "'"))
+                    {
+                        item.Visible = row["Visible"] != DBNull.Value && (bool)row["Visible"];
+                        item.Enabled = row["Enable"] != DBNull.Value && (bool)row["Enable"];
+                    }
+                }
+            }
+        }
+    }
+}

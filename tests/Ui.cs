@@ -1,0 +1,107 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace lordevo.tests
+{
+    /// <summary>
+    /// Runs screen code the way a user drives it: message boxes and modal dialogs that the code
+    /// opens are answered from a timer inside their modal loop, and their texts are recorded.
+    /// </summary>
+    static class Ui
+    {
+        public static readonly List<string> Messages = new List<string>();
+
+        /// <summary>What a message box is answered with.</summary>
+        public static DialogResult Answer = DialogResult.Yes;
+
+        /// <summary>Called once for each other window that opens.</summary>
+        public static Action<Form> Dialog;
+
+        static readonly FieldInfo text = typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic)
+            .GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+
+        public static void Reset()
+        {
+            Messages.Clear();
+            Answer = DialogResult.Yes;
+            Dialog = null;
+        }
+
+        /// <summary>Runs the action with message boxes and dialogs answered, then lets the screen settle.</summary>
+        public static void Do(Action action)
+        {
+            var seen = new HashSet<Form>(OpenForms());
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                foreach (Form f in new List<Form>(OpenForms()))
+                {
+                    if (seen.Contains(f) || !f.Visible)
+                    {
+                        continue;
+                    }
+                    seen.Add(f);
+                    if (text.DeclaringType.IsInstanceOfType(f))
+                    {
+                        Messages.Add((string)text.GetValue(f));
+                        f.DialogResult = Answer;
+                    }
+                    else if (Dialog != null)
+                    {
+                        Dialog(f);
+                    }
+                }
+            };
+            timer.Start();
+            try
+            {
+                action();
+                Pump();
+            }
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+        }
+
+        static IEnumerable<Form> OpenForms()
+        {
+            foreach (Form f in Application.OpenForms)
+            {
+                yield return f;
+            }
+        }
+
+        public static void Pump()
+        {
+            for (int i = 0; i < 5; i++)
+            {
+                Application.DoEvents();
+            }
+        }
+
+        /// <summary>Shows a screen and lets its Load run.</summary>
+        public static T Show<T>(T form) where T : Form
+        {
+            Do(form.Show);
+            return form;
+        }
+
+        /// <summary>Clicks the toolbar item with this caption, as frmtool3's toolbar reads it.</summary>
+        public static void Click(ToolStrip strip, string caption)
+        {
+            foreach (ToolStripItem item in strip.Items)
+            {
+                if (item.Text == caption)
+                {
+                    Do(item.PerformClick);
+                    return;
+                }
+            }
+            throw new ArgumentException("no toolbar item " + caption);
+        }
+    }
+}
