@@ -56,15 +56,15 @@ namespace lordevo
             this.panel5 = new System.Windows.Forms.Panel();
             this.tabControl1 = new System.Windows.Forms.TabControl();
             this.tabPage4 = new System.Windows.Forms.TabPage();
-            this.dataGridView5 = new lordevo.RowMergeView();
+            this.dataGridView5 = new mycpy.RowMergeView();
             this.tabPage5 = new System.Windows.Forms.TabPage();
-            this.dataGridView2 = new lordevo.RowMergeView();
+            this.dataGridView2 = new mycpy.RowMergeView();
             this.tabPage1 = new System.Windows.Forms.TabPage();
-            this.dataGridView3 = new lordevo.RowMergeView();
+            this.dataGridView3 = new mycpy.RowMergeView();
             this.tabPage2 = new System.Windows.Forms.TabPage();
-            this.dataGridView4 = new lordevo.RowMergeView();
+            this.dataGridView4 = new mycpy.RowMergeView();
             this.tabPage3 = new System.Windows.Forms.TabPage();
-            this.rowMergeView4 = new lordevo.RowMergeView();
+            this.rowMergeView4 = new mycpy.RowMergeView();
             this.toolStrip1 = new System.Windows.Forms.ToolStrip();
             this.toolStripButton1 = new System.Windows.Forms.ToolStripButton();
             this.toolStripButton2 = new System.Windows.Forms.ToolStripButton();
@@ -81,7 +81,7 @@ namespace lordevo
             this.订单状态ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.panel4 = new System.Windows.Forms.Panel();
             this.topTital2 = new lordevo.TopTital();
-            this.dataGridView1 = new lordevo.RowMergeView();
+            this.dataGridView1 = new mycpy.RowMergeView();
             this.odr_orderwareTableAdapter = new lordevo.ds.odr_orderTableAdapters.odr_orderwareTableAdapter();
             this.odr_orderextTableAdapter = new lordevo.ds.odr_orderTableAdapters.odr_orderextTableAdapter();
             this.bindingSource1 = new System.Windows.Forms.BindingSource(this.components);
@@ -703,7 +703,7 @@ namespace lordevo
         private System.Windows.Forms.Panel panel3;
         private System.Windows.Forms.Panel panel4;
         private TopTital topTital2;
-        private RowMergeView dataGridView1;
+        private mycpy.RowMergeView dataGridView1;
         private System.Windows.Forms.ToolStrip toolStrip1;
         private System.Windows.Forms.ToolStripButton toolStripButton1;
         private System.Windows.Forms.ToolStripButton toolStripButton2;
@@ -725,10 +725,10 @@ namespace lordevo
         private System.Windows.Forms.ToolStripTextBox toolStripTextBox1;
         private System.Windows.Forms.ToolStripButton toolStripButton10;
         private System.Windows.Forms.ToolStripButton toolStripButton13;
-        private RowMergeView dataGridView2;
-        private RowMergeView dataGridView3;
-        private RowMergeView dataGridView4;
-        private RowMergeView rowMergeView4;
+        private mycpy.RowMergeView dataGridView2;
+        private mycpy.RowMergeView dataGridView3;
+        private mycpy.RowMergeView dataGridView4;
+        private mycpy.RowMergeView rowMergeView4;
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
         private System.Windows.Forms.ToolStripMenuItem 新增ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 订纸ToolStripMenuItem;
@@ -754,7 +754,7 @@ namespace lordevo
         private System.Windows.Forms.BindingSource bindingSource3;
         private System.Windows.Forms.BindingSource bindingSource4;
         private System.Windows.Forms.TabPage tabPage4;
-        private RowMergeView dataGridView5;
+        private mycpy.RowMergeView dataGridView5;
         private System.Windows.Forms.ToolStripButton 待产单;
     }
 }

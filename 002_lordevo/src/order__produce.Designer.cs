@@ -23,7 +23,7 @@ namespace lordevo
             this.panel1 = new System.Windows.Forms.Panel();
             this.button2 = new System.Windows.Forms.Button();
             this.button1 = new System.Windows.Forms.Button();
-            this.dataGridView1 = new RowMergeView();
+            this.dataGridView1 = new mycpy.RowMergeView();
             this.topTital1 = new TopTital();
             ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox1)).BeginInit();
             this.ultraGroupBox1.SuspendLayout();
@@ -131,7 +131,7 @@ namespace lordevo
         private Infragistics.Win.Misc.UltraGroupBox ultraGroupBox1;
         private TopTital topTital1;
         private System.Windows.Forms.Panel panel2;
-        private RowMergeView dataGridView1;
+        private mycpy.RowMergeView dataGridView1;
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.Button button2;
         private System.Windows.Forms.Button button1;

@@ -37,7 +37,7 @@ namespace lordevo
             this.toolStripButton3 = new System.Windows.Forms.ToolStripButton();
             this.toolStripButton2 = new System.Windows.Forms.ToolStripSplitButton();
             this.筛选ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.dataGridView1 = new RowMergeView();
+            this.dataGridView1 = new mycpy.RowMergeView();
             this.topTital1 = new TopTital();
             ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox1)).BeginInit();
             this.ultraGroupBox1.SuspendLayout();
@@ -282,7 +282,7 @@ namespace lordevo
         private Infragistics.Win.Misc.UltraGroupBox ultraGroupBox1;
         private TopTital topTital1;
         private System.Windows.Forms.Panel panel1;
-        private RowMergeView dataGridView1;
+        private mycpy.RowMergeView dataGridView1;
         private System.Windows.Forms.Panel panel2;
         private System.Windows.Forms.BindingNavigator bindingNavigator1;
         private System.Windows.Forms.ToolStripLabel bindingNavigatorCountItem;

@@ -22,7 +22,7 @@ namespace lordevo
             this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.筛选ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.bindingSource1 = new System.Windows.Forms.BindingSource(this.components);
-            this.dataGridView1 = new RowMergeView();
+            this.dataGridView1 = new mycpy.RowMergeView();
             this.panel1 = new System.Windows.Forms.Panel();
             ((System.ComponentModel.ISupportInitialize)(this.bindingSource1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
@@ -108,7 +108,7 @@ namespace lordevo
         private System.Windows.Forms.CheckBox checkBox1;
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
         private System.Windows.Forms.ToolStripMenuItem 筛选ToolStripMenuItem;
-        private RowMergeView dataGridView1;
+        private mycpy.RowMergeView dataGridView1;
         private System.Windows.Forms.Panel panel1;
     }
 }
