@@ -18,6 +18,7 @@ namespace lordevo
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.系统设置ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.生产管理ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.系统用户管理ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -33,6 +34,8 @@ namespace lordevo
             // 
             // 系统设置ToolStripMenuItem
             // 
+            this.系统设置ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.系统用户管理ToolStripMenuItem});
             this.系统设置ToolStripMenuItem.Name = "系统设置ToolStripMenuItem";
             this.系统设置ToolStripMenuItem.Size = new System.Drawing.Size(68, 21);
             this.系统设置ToolStripMenuItem.Text = "系统设置";
@@ -42,6 +45,14 @@ namespace lordevo
             this.生产管理ToolStripMenuItem.Name = "生产管理ToolStripMenuItem";
             this.生产管理ToolStripMenuItem.Size = new System.Drawing.Size(68, 21);
             this.生产管理ToolStripMenuItem.Text = "生产管理";
+            // 
+            // 系统用户管理ToolStripMenuItem
+            // 
+            this.系统用户管理ToolStripMenuItem.Name = "系统用户管理ToolStripMenuItem";
+            this.系统用户管理ToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
+            this.系统用户管理ToolStripMenuItem.Tag = "sys_systemuser";
+            this.系统用户管理ToolStripMenuItem.Text = "系统用户管理";
+            this.系统用户管理ToolStripMenuItem.Click += new System.EventHandler(this.系统用户管理ToolStripMenuItem_Click);
             // 
             // sys_main
             // 
@@ -62,6 +73,7 @@ namespace lordevo
         }
 
         private System.Windows.Forms.MenuStrip menuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem 系统用户管理ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 系统设置ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 生产管理ToolStripMenuItem;
     }

@@ -38,5 +38,10 @@ namespace lordevo
                 }
             }
         }
+
+        private void 系统用户管理ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            PublicString.showMainForm(new sys_systemuser(), this);
+        }
     }
 }
