@@ -90,6 +90,47 @@ namespace lordevo.tests
             return form;
         }
 
+        /// <summary>Signs in through the sign-in dialog and opens the main window.</summary>
+        public static sys_main SignIn(string user = "admin", string password = "admin")
+        {
+            var login = new sys_login();
+            login.txtname.Text = user;
+            login.txtpw.Text = password;
+            Do(login.btnok.PerformClick);
+            return Show(new sys_main());
+        }
+
+        /// <summary>Opens a screen from the main window's menu, as the user does.</summary>
+        public static T Open<T>(sys_main main, string caption) where T : Form
+        {
+            foreach (ToolStripMenuItem top in main.MainMenuStrip.Items)
+            {
+                foreach (ToolStripItem item in top.DropDownItems)
+                {
+                    if (item.Text == caption)
+                    {
+                        Do(item.PerformClick);
+                        return (T)main.MdiChildren[main.MdiChildren.Length - 1];
+                    }
+                }
+            }
+            throw new ArgumentException("no menu item " + caption);
+        }
+
+        /// <summary>A control or component of a screen, by its designer name.</summary>
+        public static T Get<T>(object form, string name)
+        {
+            for (Type t = form.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+                if (f != null)
+                {
+                    return (T)f.GetValue(form);
+                }
+            }
+            throw new ArgumentException("no field " + name);
+        }
+
         /// <summary>Clicks the toolbar item with this caption, as frmtool3's toolbar reads it.</summary>
         public static void Click(ToolStrip strip, string caption)
         {

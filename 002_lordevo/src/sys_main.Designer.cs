@@ -19,6 +19,9 @@ namespace lordevo
             this.系统设置ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.生产管理ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.系统用户管理ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.部门设置ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.系统组别ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.盒式公式ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -35,6 +38,9 @@ namespace lordevo
             // 系统设置ToolStripMenuItem
             // 
             this.系统设置ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.盒式公式ToolStripMenuItem,
+            this.系统组别ToolStripMenuItem,
+            this.部门设置ToolStripMenuItem,
             this.系统用户管理ToolStripMenuItem});
             this.系统设置ToolStripMenuItem.Name = "系统设置ToolStripMenuItem";
             this.系统设置ToolStripMenuItem.Size = new System.Drawing.Size(68, 21);
@@ -53,6 +59,30 @@ namespace lordevo
             this.系统用户管理ToolStripMenuItem.Tag = "sys_systemuser";
             this.系统用户管理ToolStripMenuItem.Text = "系统用户管理";
             this.系统用户管理ToolStripMenuItem.Click += new System.EventHandler(this.系统用户管理ToolStripMenuItem_Click);
+            // 
+            // 部门设置ToolStripMenuItem
+            // 
+            this.部门设置ToolStripMenuItem.Name = "部门设置ToolStripMenuItem";
+            this.部门设置ToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
+            this.部门设置ToolStripMenuItem.Tag = "sys_dp";
+            this.部门设置ToolStripMenuItem.Text = "部门设置";
+            this.部门设置ToolStripMenuItem.Click += new System.EventHandler(this.部门设置ToolStripMenuItem_Click);
+            // 
+            // 系统组别ToolStripMenuItem
+            // 
+            this.系统组别ToolStripMenuItem.Name = "系统组别ToolStripMenuItem";
+            this.系统组别ToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
+            this.系统组别ToolStripMenuItem.Tag = "sys_Group";
+            this.系统组别ToolStripMenuItem.Text = "系统组别";
+            this.系统组别ToolStripMenuItem.Click += new System.EventHandler(this.系统组别ToolStripMenuItem_Click);
+            // 
+            // 盒式公式ToolStripMenuItem
+            // 
+            this.盒式公式ToolStripMenuItem.Name = "盒式公式ToolStripMenuItem";
+            this.盒式公式ToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
+            this.盒式公式ToolStripMenuItem.Tag = "sys_box";
+            this.盒式公式ToolStripMenuItem.Text = "盒式公式";
+            this.盒式公式ToolStripMenuItem.Click += new System.EventHandler(this.盒式公式ToolStripMenuItem_Click);
             // 
             // sys_main
             // 
@@ -73,6 +103,9 @@ namespace lordevo
         }
 
         private System.Windows.Forms.MenuStrip menuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem 盒式公式ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 系统组别ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem 部门设置ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 系统用户管理ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 系统设置ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 生产管理ToolStripMenuItem;

@@ -43,5 +43,20 @@ namespace lordevo
         {
             PublicString.showMainForm(new sys_systemuser(), this);
         }
+
+        private void 部门设置ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            PublicString.showMainForm(new sys_dp(), this);
+        }
+
+        private void 系统组别ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            PublicString.showMainForm(new sys_Group(), this);
+        }
+
+        private void 盒式公式ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            PublicString.showMainForm(new sys_box(), this);
+        }
     }
 }
