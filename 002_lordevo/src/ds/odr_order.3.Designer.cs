@@ -13,10 +13,8 @@ namespace lordevo.ds {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class odr_orderextRow : global::System.Data.DataRow {
             
-            private odr_orderextDataTable tableodr_orderext;
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int num {
                 get {

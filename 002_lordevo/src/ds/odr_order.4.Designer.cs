@@ -4,21 +4,12 @@ namespace lordevo.ds {
     /// <summary>
     ///表示类型化的数据集。
     ///</summary>
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("odr_order")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class odr_order : global::System.Data.DataSet {
         /// <summary>
         ///表示类型化的数据行。
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class odr_orderwareRow : global::System.Data.DataRow {
 
-            private odr_orderwareDataTable tableodr_orderware;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool order_work1 {
