@@ -571,6 +571,7 @@ namespace lordevo
             this.toolStripButton10.Name = "toolStripButton10";
             this.toolStripButton10.Size = new System.Drawing.Size(33, 32);
             this.toolStripButton10.Text = "查询";
+            this.toolStripButton10.Click += new System.EventHandler(this.button2_Click);
             // 
             // 待产单
             // 

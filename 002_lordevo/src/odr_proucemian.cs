@@ -413,7 +413,7 @@ namespace lordevo
         /// </summary>
         private void dataGridView1_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
-            if (e.RowIndex >= 0 && e.ColumnIndex == dataGridView1.Columns["knumall"].Index)
+            if (e.RowIndex >= 0 && dataGridView1.Columns.Contains("knumall") && e.ColumnIndex == dataGridView1.Columns["knumall"].Index)
             {
                 string str = dataGridView1.Rows[e.RowIndex].Cells[dataGridView1.Columns["knum1"].Index].Value.ToString();
 
@@ -467,7 +467,7 @@ namespace lordevo
             // Column index 8 is matched by position, not by name. When order_ext is true, the
             // order_mdt text is drawn in crimson with the icon. A null order_mdt leaves the cell
             // to default painting.
-            if (e.RowIndex >= 0 && e.ColumnIndex == 8)
+            if (e.RowIndex >= 0 && e.ColumnIndex == 8 && dataGridView1.Columns.Contains("order_mdt"))
             {
                 if(dataGridView1.Rows[e.RowIndex].Cells["order_mdt"].Value==DBNull.Value) return;
 

@@ -22,6 +22,7 @@ namespace lordevo
             this.部门设置ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.系统组别ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.盒式公式ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.工程生产单ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -48,6 +49,8 @@ namespace lordevo
             // 
             // 生产管理ToolStripMenuItem
             // 
+            this.生产管理ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.工程生产单ToolStripMenuItem});
             this.生产管理ToolStripMenuItem.Name = "生产管理ToolStripMenuItem";
             this.生产管理ToolStripMenuItem.Size = new System.Drawing.Size(68, 21);
             this.生产管理ToolStripMenuItem.Text = "生产管理";
@@ -84,6 +87,14 @@ namespace lordevo
             this.盒式公式ToolStripMenuItem.Text = "盒式公式";
             this.盒式公式ToolStripMenuItem.Click += new System.EventHandler(this.盒式公式ToolStripMenuItem_Click);
             // 
+            // 工程生产单ToolStripMenuItem
+            // 
+            this.工程生产单ToolStripMenuItem.Name = "工程生产单ToolStripMenuItem";
+            this.工程生产单ToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
+            this.工程生产单ToolStripMenuItem.Tag = "odr_proucemian";
+            this.工程生产单ToolStripMenuItem.Text = "工程(生产)单";
+            this.工程生产单ToolStripMenuItem.Click += new System.EventHandler(this.工程生产单ToolStripMenuItem_Click);
+            // 
             // sys_main
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
@@ -103,6 +114,7 @@ namespace lordevo
         }
 
         private System.Windows.Forms.MenuStrip menuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem 工程生产单ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 盒式公式ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 系统组别ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem 部门设置ToolStripMenuItem;

@@ -58,5 +58,10 @@ namespace lordevo
         {
             PublicString.showMainForm(new sys_box(), this);
         }
+
+        private void 工程生产单ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            PublicString.showMainForm(new odr_proucemian(false), this);
+        }
     }
 }
