@@ -19,6 +19,10 @@ namespace lordevo.tests
 
         static Db()
         {
+            // The program's one connection setting, pointed at the test port.
+            var settings = typeof(sys_main).Assembly.GetType("lordevo.Properties.Settings");
+            var current = (System.Configuration.ApplicationSettingsBase)settings.GetProperty("Default").GetValue(null);
+            current["lordevoConnectionString"] = "Data Source=127.0.0.1," + Port + ";Initial Catalog=lordevo;User ID=sa;Password=lordevo;Pooling=false";
             AppDomain.CurrentDomain.DomainUnload += delegate { Stop(); };
             AppDomain.CurrentDomain.ProcessExit += delegate { Stop(); };
         }

@@ -62,6 +62,7 @@ namespace lordevo.tests
             Ui.Click(bar, "修改");
             Type("txtdp_name", "不要");
             Ui.Click(bar, "取消");
+
             Assert.Equal("成品仓", Ui.Get<TextBox>(dp, "txtdp_name").Text);
             Ui.Click(bar, "删除");
             Ui.Click(bar, "保存");

@@ -22,6 +22,12 @@ namespace lordevo.tests
         static readonly FieldInfo text = typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic)
             .GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
 
+        static Ui()
+        {
+            // An exception in an event handler reaches the message loop; it is recorded as a message so the test sees it.
+            Application.ThreadException += (sender, e) => Messages.Add("exception: " + e.Exception);
+        }
+
         public static void Reset()
         {
             Messages.Clear();
@@ -93,10 +99,11 @@ namespace lordevo.tests
         /// <summary>Signs in through the sign-in dialog and opens the main window.</summary>
         public static sys_main SignIn(string user = "admin", string password = "admin")
         {
-            var login = new sys_login();
+            var login = Show(new sys_login());
             login.txtname.Text = user;
             login.txtpw.Text = password;
             Do(login.btnok.PerformClick);
+            login.Close();
             return Show(new sys_main());
         }
 
@@ -138,7 +145,15 @@ namespace lordevo.tests
             {
                 if (item.Text == caption)
                 {
-                    Do(item.PerformClick);
+                    // A mouse press and release on the item, so the strip raises ItemClicked as well as Click.
+                    var at = new MouseEventArgs(MouseButtons.Left, 1, item.Bounds.X + 3, item.Bounds.Y + 3, 0);
+                    Do(() =>
+                    {
+                        foreach (string name in new[] { "OnMouseMove", "OnMouseDown", "OnMouseUp" })
+                        {
+                            typeof(Control).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(strip, new object[] { at });
+                        }
+                    });
                     return;
                 }
             }

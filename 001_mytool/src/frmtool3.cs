@@ -132,7 +132,7 @@ namespace mytool
 			toolsp.BackgroundImage = (Image)resources.GetObject("toolsp.BackgroundImage");
 			toolsp.BackgroundImageLayout = ImageLayout.Stretch;
 			toolsp.CountItem = bindingNavigatorCountItem;
-			toolsp.DeleteItem = bindingNavigatorDeleteItem;
+			toolsp.DeleteItem = null;
 			toolsp.Font = new Font("宋体", 10.5F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(134)));
 			toolsp.GripStyle = ToolStripGripStyle.Hidden;
 			toolsp.Items.AddRange(new ToolStripItem[] {
@@ -431,6 +431,11 @@ namespace mytool
 					break;
 				case "取消":
 					clickCancel();
+					// Mono does not show the rejected values again in the bound boxes by itself.
+					if (toolsp.BindingSource != null)
+					{
+						toolsp.BindingSource.ResetBindings(false);
+					}
 					bindingNavigatorAddNewItem.Text = "新增";
 					toolStripButton1.Text = "修改";
 					bindingNavigatorAddNewItem.Image = imageList1.Images[2];
@@ -462,9 +467,8 @@ namespace mytool
 					toolStripButton1.Image = imageList1.Images[1];
 					toolStripButton1.ImageScaling = ToolStripItemImageScaling.None;
 					break;
-				// This button is also the navigator's DeleteItem, so the navigator removes the
-				// current item from the bound source as well. The form then enters the same
-				// save/cancel mode as editing.
+				// The form removes the current item in clickdel, after its rights check, and then
+				// enters the same save/cancel mode as editing.
 				case "删除":
 					bindingNavigatorAddNewItem.Text = "保存";
 					toolStripButton1.Text = "取消";
@@ -559,7 +563,33 @@ namespace mytool
         /// </summary>
         private void frmtool3_Load(object sender, EventArgs e)
         {
+            pushOnChange(this);
             loadsource();
+        }
+
+        /// <summary>
+        /// Mono's CurrencyManager.EndCurrentEdit does not pull the bound boxes' text into the row
+        /// as .NET's does, so a bound box writes its text into the current row when it changes.
+        /// </summary>
+        private static void pushOnChange(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                foreach (Binding b in c.DataBindings)
+                {
+                    Binding binding = b;
+                    c.TextChanged += delegate
+                    {
+                        BindingManagerBase m = binding.BindingManagerBase;
+                        if (binding.PropertyName == "Text" && m != null && m.Count > 0 && m.Current is System.Data.DataRowView
+                            && Convert.ToString(((System.Data.DataRowView)m.Current)[binding.BindingMemberInfo.BindingField]) != binding.Control.Text)
+                        {
+                            binding.WriteValue();
+                        }
+                    };
+                }
+                pushOnChange(c);
+            }
         }
 
         /// <summary>
