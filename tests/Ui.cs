@@ -56,7 +56,9 @@ namespace lordevo.tests
                     }
                     else if (Dialog != null)
                     {
-                        Dialog(f);
+                        // Run after this tick, so message boxes the dialog opens are answered too.
+                        Form form = f;
+                        f.BeginInvoke(new Action(() => Dialog(form)));
                     }
                 }
             };
