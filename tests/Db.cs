@@ -13,7 +13,7 @@ namespace lordevo.tests
     /// </summary>
     static class Db
     {
-        const int Port = 14331;
+        static readonly int Port = int.Parse(Environment.GetEnvironmentVariable("LORDEVO_TEST_PORT") ?? "14331");
 
         static Process server;
 
