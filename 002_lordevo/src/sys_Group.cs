@@ -160,6 +160,7 @@ namespace lordevo
             if (this.sys_one1.GetChanges() == null)
             {
                 MessageBox.Show("没有数据保存!", this.all.CPYName);
+                base.clicksave(0);
                 return;
             }
             if (this.sys_one1.sys_One.GetChanges(DataRowState.Added) != null)
@@ -186,6 +187,11 @@ namespace lordevo
                             // the binding pushes the text back. The pause spaces out retries while
                             // another form may be drawing IDs.
                             this.textBox1.Text = this.all.ExcScalar("exec get_one_id R").ToString();
+                            // The rights shown are the new group's, so they follow it to the new ID.
+                            foreach (DataRow right in this.sys_one1.sys_two.Rows)
+                            {
+                                right["GroupOneID"] = this.textBox1.Text;
+                            }
                             Thread.Sleep(200);
                         }
                     }
@@ -316,7 +322,13 @@ namespace lordevo
                 // added to the saved-record count.
                 if (str2 != "")
                 {
-                    frmtool1.i += this.all.ExcQSQL(str2);
+                    int saved = this.all.ExcQSQL(str2);
+                    frmtool1.i += saved;
+                    // Saved rights are no longer pending, so a later 取消 or 保存 starts from them.
+                    if (saved > 0)
+                    {
+                        this.sys_one1.sys_two.AcceptChanges();
+                    }
                 }
             }
             base.clicksave(frmtool1.i);
@@ -544,7 +556,7 @@ namespace lordevo
             DataGrid.Columns["GroupOneID"].Visible = false;
             DataGrid.Columns["GroupOneID"].Frozen = true;
             DataGrid.Columns["SysGroupText"].Frozen = true;
-            DataGrid.Columns["code"].Visible = false;
+            DataGrid.Columns["Code"].Visible = false;
             DataGrid.Columns["Enable"].Width = 50;
             DataGrid.Columns["Visible"].Width = 50;
             DataGrid.Columns["fadd"].Width = 50;
