@@ -143,6 +143,7 @@ namespace lordevo
             if (sys_dp1.GetChanges() == null)
             {
                 MessageBox.Show("没有数据保存!", all.CPYName);
+                base.clicksave(0);
                 return;
 
             }
