@@ -229,7 +229,7 @@ sealed class Engine : IDisposable
         if (w is "begin" or "commit" or "rollback")
         {
             if (w == "begin" && (s.Count < 2 || !(s[1].Is("tran") || s[1].Is("transaction")))) throw new SqlError("Incorrect syntax near 'begin'.");
-            if (w == "begin" || InTran) Exec(w == "begin" ? "BEGIN" : w.ToUpperInvariant());
+            if ((w == "begin") != InTran) Exec(w.ToUpperInvariant());
             outp.Add(new Result()); return;
         }
         if (w == "create" && s.Count > 1 && s[1].Is("table")) { CreateTable(s); outp.Add(new Result()); return; }

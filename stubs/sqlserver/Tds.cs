@@ -51,7 +51,7 @@ sealed class Session
             using (eng = new Engine(dbPath))
                 while (Read(out byte type, out byte status, out byte[] data))
                 {
-                    if ((status & 0x18) != 0 && eng.InTran) eng.Exec("ROLLBACK");
+                    if ((status & 0x08) != 0 && eng.InTran) eng.Exec("ROLLBACK");
                     switch (type)
                     {
                         case 0x12: PreLogin(); break;
