@@ -101,6 +101,12 @@ namespace lordevo
             
             InitializeComponent();
             this.toolsp.BindingSource = this.bindingSource1; 
+            // Mono's Binding drops the formattingEnabled argument and, even with it set, neither shows an empty pic
+            // as no picture nor parses an empty box_germvalue as DBNull; both would throw or block closing.
+            this.pictureBox1.DataBindings[0].FormattingEnabled = true;
+            this.pictureBox1.DataBindings[0].BindingComplete += delegate(object s, BindingCompleteEventArgs e) { if (e.Exception != null) this.pictureBox1.Image = null; };
+            this.box_germvalue.DataBindings[0].FormattingEnabled = true;
+            this.box_germvalue.DataBindings[0].Parse += delegate(object s, ConvertEventArgs e) { if ("".Equals(e.Value)) e.Value = DBNull.Value; };
 
         }
         
@@ -535,6 +541,8 @@ namespace lordevo
                         pictureBox1.Image = Image.FromFile(f.FileName);
                         // Overrides the Zoom mode set in the designer for this picture.
                         pictureBox1.SizeMode = PictureBoxSizeMode.StretchImage;
+                        // Mono's EndEdit does not pull the picture into the bound pic column as .NET's does.
+                        pictureBox1.DataBindings[0].WriteValue();
                         fs = new System.IO.FileStream(f.FileName.ToString(), System.IO.FileMode.Open, System.IO.FileAccess.Read);
                        
                     }    
