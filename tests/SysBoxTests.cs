@@ -122,7 +122,7 @@ namespace lordevo.tests
             Ui.Messages.Clear();
             Ui.Click(bar, "修改");
             Ui.Click(bar, "保存");
-            Assert.Contains("没有数据保存!", Ui.Messages);
+            Assert.Equal(new[] { "没有数据保存!" }, Ui.Messages);
             main.Close();
         }
 

@@ -593,6 +593,7 @@ namespace lordevo
             {
                 
                 MessageBox.Show("没有数据保存!",all.CPYName);
+                base.clicksave(0);
 
             }
             else
