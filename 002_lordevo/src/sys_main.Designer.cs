@@ -39,9 +39,9 @@ namespace lordevo
             // 系统设置ToolStripMenuItem
             // 
             this.系统设置ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.部门设置ToolStripMenuItem,
             this.盒式公式ToolStripMenuItem,
             this.系统组别ToolStripMenuItem,
-            this.部门设置ToolStripMenuItem,
             this.系统用户管理ToolStripMenuItem});
             this.系统设置ToolStripMenuItem.Name = "系统设置ToolStripMenuItem";
             this.系统设置ToolStripMenuItem.Size = new System.Drawing.Size(68, 21);
