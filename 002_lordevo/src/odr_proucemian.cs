@@ -120,9 +120,11 @@ namespace lordevo
             bindingSource1.DataMember = "odr_prouce";
             // bindingSource3 is chained through bindingSource1 and the r3 relation, so
             // dataGridView5 shows only the sub-parts of the order that is current in
-            // dataGridView1.
-            bindingSource3.DataSource = bindingSource1;
-            bindingSource3.DataMember = "r3";
+            // dataGridView1. Mono gives a source chained through a relation no columns while the
+            // parent list is empty, and fails when the parent is then rebound under it, so with no
+            // order it is bound to the (empty) sub-part table instead.
+            bindingSource3.DataSource = odr_order1.Tables["odr_prouce"].Rows.Count > 0 ? (object)bindingSource1 : odr_order1.Tables["odr_prouceext"];
+            bindingSource3.DataMember = odr_order1.Tables["odr_prouce"].Rows.Count > 0 ? "r3" : "";
 
             dataGridView5.DataSource = bindingSource3;
             dataGridView1.DataSource = bindingSource1;

@@ -209,7 +209,9 @@ namespace lordevo
                     {
                         ext = 0;
                     }
-                     upid = all.ExcScalar("exec get_prouce_id A").ToString();
+                    // The inserts go in one batch at the end, so only the first number is fetched and
+                    // each further row takes the next one.
+                    upid = upid == "" ? all.ExcScalar("exec get_prouce_id A").ToString() : upid.Substring(0, 1) + (double.Parse(upid.Substring(1)) + 1);
                     qurreystr += "INSERT INTO [odr_prouce]";
                     qurreystr += "(" + Environment.NewLine;
                     qurreystr += "[c_id], [orderid], [mdt], [chimdt], " + Environment.NewLine;

@@ -207,8 +207,12 @@ namespace lordevo
             DataGrid.Columns["upid"].Visible = false;
             DataGrid.Columns["sort"].Visible = false;
             DataGrid.Columns["senddate"].Visible = false;
-            DataGrid.Columns["pic1"].Visible = false;
-            DataGrid.Columns["pic2"].Visible = false;
+            // Mono makes no grid column for an image (byte[]) column.
+            if (DataGrid.Columns.Contains("pic1"))
+            {
+                DataGrid.Columns["pic1"].Visible = false;
+                DataGrid.Columns["pic2"].Visible = false;
+            }
             DataGrid.Columns["order_priceid"].Visible = false;
             DataGrid.Columns["order_cust"].Visible = false;
           
