@@ -174,6 +174,26 @@ namespace lordevo.tests
         }
 
         [Fact]
+        public void Deleting_a_kit_takes_its_parts_and_the_next_kit_is_produced()
+        {
+            Db.Fresh();
+            Orders();
+            Open();
+            Produce();
+            Grid(pm).Rows[1].Cells["aa"].Value = true;
+            Ui.Answer = DialogResult.OK;
+            Ui.Click(Bar(), "删除");
+            Assert.Equal(new[] { "A1001" }, Rows("select c_id from odr_prouce"));
+            Assert.Empty(Rows("select c_id from odr_prouceext"));
+            Ui.Reset();
+            Assert.Equal(0, Produce(0));
+            Assert.Equal(new[] { "M200" }, listed);
+            Assert.Equal(new[] { "确定要生产吗?", "生成成功!" }, Ui.Messages);
+            Assert.Equal(new[] { "A1002 001", "A1002 002" }, Rows("select c_id, sort from odr_prouceext order by sort"));
+            main.Close();
+        }
+
+        [Fact]
         public void Query_shows_orders_and_transfer_produces_the_ticked_ones()
         {
             Db.Fresh();

@@ -58,5 +58,23 @@ namespace lordevo.tests
             Assert.Equal(1, update.Invoke(adapter, args));
             Stored(update, args);
         }
+
+        [Fact]
+        public void Rows_whose_time_the_database_wrote_are_filled_changed_and_written_back()
+        {
+            Db.Fresh();
+            Db.Exec("insert into odr_order (order_id) values ('D1');" +
+                "insert into odr_orderware (order_id, order_num) values ('D1', 1);" +
+                "insert into odr_orderware (order_id, order_num, createdate) values ('D1', 2, '2026-12-14 06:35:58.502')");
+            var adapter = new odr_orderwareTableAdapter();
+            var set = new rpt_odr_order();
+            Assert.Equal(2, adapter.Fill(set.odr_orderware));
+            foreach (var row in set.odr_orderware)
+            {
+                row.order_num += 10;
+            }
+            Assert.Equal(2, adapter.Update(set.odr_orderware));
+            Assert.Equal(new[] { "11", "12" }, Db.Rows("select order_num from odr_orderware order by order_num").Rows.Cast<System.Data.DataRow>().Select(r => Text(r[0])));
+        }
     }
 }

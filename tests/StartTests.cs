@@ -1,5 +1,7 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -8,8 +10,8 @@ namespace lordevo.tests
     [Collection("screens")]
     public class StartTests
     {
-        /// <summary>Runs the program's entry point, signing in with these answers, and returns the main window's menu.</summary>
-        static List<string> Start(params string[] logins)
+        /// <summary>Runs the program's entry point, signing in with these answers, uses the main window, and returns its menu.</summary>
+        static List<string> Start(Action<sys_main> use, params string[] logins)
         {
             Ui.Reset();
             var menu = new List<string>();
@@ -35,7 +37,14 @@ namespace lordevo.tests
                         foreach (ToolStripItem item in top.DropDownItems)
                             if (item.Available) menu.Add(item.Text);
                     menu.Insert(0, main.Text);
-                    main.Close();
+                    try
+                    {
+                        if (use != null) use(main);
+                    }
+                    finally
+                    {
+                        main.Close();
+                    }
                 }
             };
             Ui.Do(() => typeof(sys_main).Assembly.EntryPoint.Invoke(null, null));
@@ -46,7 +55,7 @@ namespace lordevo.tests
         public void Admin_signs_in_and_the_main_window_opens_titled_with_the_company()
         {
             Db.Fresh();
-            var menu = Start("admin/admin");
+            var menu = Start(null, "admin/admin");
             Assert.Empty(Ui.Messages);
             Assert.Equal("测试纸箱厂", menu[0]);
             Assert.Equal(5, sys_main.dtab.Rows.Count);
@@ -58,9 +67,39 @@ namespace lordevo.tests
         {
             Db.Fresh();
             Db.Exec("insert into sys_user (emid, logoinname, logpw, GroupID, disable) values ('E9', 'zhang', 'pw', 'R1001', '停用')");
-            var menu = Start("admin/wrong", "zhang/pw", "admin/admin");
+            var menu = Start(null, "admin/wrong", "zhang/pw", "admin/admin");
             Assert.Equal(2, Ui.Messages.Count);
             Assert.NotEmpty(menu);
+        }
+
+        /// <summary>Moves the mouse onto the item and clicks it, posted to the strip's window as the mouse sends them.</summary>
+        static void Press(ToolStrip strip, string caption)
+        {
+            var item = strip.Items.Cast<ToolStripItem>().Single(i => i.Text == caption);
+            var forms = typeof(Control).Assembly;
+            var msg = forms.GetType("System.Windows.Forms.Msg");
+            var post = forms.GetType("System.Windows.Forms.XplatUI").GetMethod("PostMessage", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static,
+                null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null);
+            var at = (IntPtr)(((item.Bounds.Y + 3) << 16) | (item.Bounds.X + 3));
+            foreach (int message in new[] { 0x200, 0x201, 0x202 })
+            {
+                post.Invoke(null, new object[] { strip.Handle, Enum.ToObject(msg, message), (IntPtr)(message == 0x201 ? 1 : 0), at });
+            }
+        }
+
+        [Fact]
+        public void An_exception_in_a_screen_is_shown_and_the_program_goes_on()
+        {
+            Db.Fresh();
+            bool open = false;
+            Start(main =>
+            {
+                var screen = Ui.Open<odr_proucemian>(main, "工程(生产)单");
+                Ui.Do(() => Press(Ui.Get<ToolStrip>(screen, "toolStrip2"), "转组"));
+                open = main.MdiChildren.Contains(screen) && !screen.IsDisposed;
+            }, "admin/admin");
+            Assert.Contains(Ui.Messages, m => m.StartsWith("Object reference not set to an instance of an object"));
+            Assert.True(open);
         }
     }
 }

@@ -78,6 +78,21 @@ namespace lordevo.tests
         }
 
         [Fact]
+        public void The_only_group_shows_its_rights_and_saves_them_under_its_own_id()
+        {
+            Db.Fresh();
+            Open();
+            Assert.All(Shown(), s => Assert.EndsWith(":111111111", s));
+            Ui.Click(bar, "修改");
+            Set("sys_dp", "fcheck", false);
+            Ui.Click(bar, "保存");
+            Assert.Equal(new[] { "保存成功" }, Ui.Messages);
+            Assert.Equal("111111110", Saved("R1001", "sys_dp"));
+            Assert.Equal(0, Db.Scalar("select count(*) from sys_two where GroupOneID<>'R1001'"));
+            main.Close();
+        }
+
+        [Fact]
         public void Authorize_ticks_and_revoke_clears_every_right_shown()
         {
             Db.Fresh();

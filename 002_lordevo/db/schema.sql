@@ -351,7 +351,8 @@ CREATE TABLE [dbo].[odr_prouceext] (
     [dw] nvarchar(50) NULL,
     [createpsn] nvarchar(50) NULL,
     [createdate] datetime DEFAULT (getdate()),
-    CONSTRAINT [PK_odr_prouceext] PRIMARY KEY ([c_id], [sort])
+    CONSTRAINT [PK_odr_prouceext] PRIMARY KEY ([c_id], [sort]),
+    CONSTRAINT [FK_odr_prouceext_odr_prouce] FOREIGN KEY ([c_id]) REFERENCES [dbo].[odr_prouce] ([c_id]) ON DELETE CASCADE
 )
 GO
 

@@ -600,6 +600,9 @@ namespace lordevo
                 // The sys_One position is kept in step with it.
                 this.BindingContext[this.bindingSource1].Position = this.bindingSource1.Count + 1;
                 this.BindingContext[this.sys_one1, "sys_One"].Position = this.BindingContext[this.bindingSource1].Position;
+                // Mono clears the list's selection when ValueMember is set, and a position that
+                // stays on the only group does not restore it, so it is set from the position.
+                this.listBox1.SelectedIndex = this.bindingSource1.Position;
                 PublicString.ColCption(this.dataGridView1, this.hascption1());
                 this.colwidth1(this.dataGridView1);
                 this.toolsp.BindingSource = this.bindingSource1;

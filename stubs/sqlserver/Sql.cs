@@ -201,6 +201,7 @@ sealed class Engine : IDisposable
         conn.Open(); db = conn.Handle;
         raw.sqlite3_busy_timeout(db, 10000);
         Exec("PRAGMA journal_mode=WAL");
+        Exec("PRAGMA foreign_keys=ON");
         Exec("CREATE TABLE IF NOT EXISTS __procs(name TEXT PRIMARY KEY COLLATE NOCASE, params TEXT, body TEXT)");
     }
 
@@ -313,7 +314,8 @@ sealed class Engine : IDisposable
         return t ?? TT.Int;
     }
 
-    public static string Fmt(DateTime d) => d.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture);
+    // datetime holds 1/300 s steps; a value is written as its step, to the nearest millisecond.
+    public static string Fmt(DateTime d) => d.Date.AddMilliseconds(Math.Round(Math.Round((d - d.Date).TotalMilliseconds * 0.3) / 0.3)).ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture);
 
     static object Conv(object v, TT t)
     {
@@ -454,7 +456,7 @@ sealed class Engine : IDisposable
                 TT.Bit => $"CASE WHEN typeof({c})='text' THEN CASE lower(trim({c})) WHEN 'true' THEN 1 WHEN 'false' THEN 0 WHEN '' THEN 0 ELSE {c} END WHEN typeof({c}) IN ('integer','real') THEN {c}<>0 ELSE {c} END",
                 TT.Int or TT.BigInt => $"CASE WHEN typeof({c})='text' AND trim({c})='' THEN 0 WHEN typeof({c})='real' THEN CAST({c} AS INTEGER) ELSE {c} END",
                 TT.Float => $"CASE WHEN typeof({c})='text' AND trim({c})='' THEN 0.0 ELSE {c} END",
-                TT.DateTime => $"CASE WHEN typeof({c})='text' THEN coalesce(strftime('%Y-%m-%d %H:%M:%f', CASE WHEN trim({c})='' THEN '1900-01-01' ELSE {c} END), {c}) ELSE {c} END",
+                TT.DateTime => DateStep(c),
                 _ => null
             };
             if (e != null) sets.Add(c + " = " + e);
@@ -469,6 +471,13 @@ sealed class Engine : IDisposable
         }
         foreach (var ev in new[] { "INSERT", "UPDATE" })
             Exec($"CREATE TRIGGER \"__conv_{table}_{ev}\" AFTER {ev} ON {q} BEGIN {string.Join(" ", bad)} UPDATE {q} SET {string.Join(", ", sets)} WHERE rowid = NEW.rowid; END");
+    }
+
+    // Text written into a datetime column, kept at datetime's 1/300 s steps as Fmt writes them.
+    static string DateStep(string c)
+    {
+        string v = $"CASE WHEN trim({c})='' THEN '1900-01-01' ELSE {c} END", ms = $"substr(strftime('%f', {v}), 4)";
+        return $"CASE WHEN typeof({c})='text' THEN coalesce(strftime('%Y-%m-%d %H:%M:%f', {v}, ((round(round({ms} * 0.3) / 0.3) - {ms}) / 1000.0) || ' seconds'), {c}) ELSE {c} END";
     }
 
     void CreateProc(string sql, List<Tok> s)
