@@ -314,8 +314,11 @@ sealed class Engine : IDisposable
         return t ?? TT.Int;
     }
 
-    // datetime holds 1/300 s steps; a value is written as its step, to the nearest millisecond.
-    public static string Fmt(DateTime d) => d.Date.AddMilliseconds(Math.Round(Math.Round((d - d.Date).TotalMilliseconds * 0.3) / 0.3)).ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture);
+    // datetime holds 1/300 s steps: the steps since midnight nearest to d's time of day.
+    public static long Steps(DateTime d) => (long)Math.Round((d - d.Date).TotalMilliseconds * 0.3);
+
+    // A value is written as its step, to the nearest millisecond.
+    public static string Fmt(DateTime d) => d.Date.AddMilliseconds(Math.Round(Steps(d) / 0.3)).ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture);
 
     static object Conv(object v, TT t)
     {

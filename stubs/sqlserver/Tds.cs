@@ -239,8 +239,8 @@ sealed class Session
                         case TT.DateTime:
                             if (v == null) { w.U8(0); break; }
                             var dt = (DateTime)v; var base0 = new DateTime(1900, 1, 1);
-                            int days = (int)Math.Floor((dt - base0).TotalDays);
-                            long ticks = (long)Math.Round((dt - base0.AddDays(days)).TotalMilliseconds * 0.3);
+                            int days = (dt.Date - base0).Days;
+                            long ticks = Engine.Steps(dt);
                             if (ticks >= 25920000) { days++; ticks = 0; }
                             w.U8(8).U32(days).U32(ticks); break;
                         default:
