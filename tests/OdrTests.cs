@@ -150,7 +150,7 @@ namespace lordevo.tests
             Open();
             Assert.Equal(0, Produce(0));
             Assert.Equal(new[] { "M100" }, listed);
-            Assert.Equal("M100", Db.Scalar("select mdt from odr_prouce where c_id='A1007'"));
+            Assert.Equal(new[] { "M100 300 300 300" }, Rows("select mdt, cnum, knum, knum1 from odr_prouce where c_id='A1007'"));
             main.Close();
         }
 
@@ -159,6 +159,7 @@ namespace lordevo.tests
         {
             Db.Fresh();
             Production();
+            Db.Exec("update odr_prouce set aa=null where c_id='A1002'");
             Open();
             var g = Grid(pm);
             g.Rows[0].Cells["aa"].Value = true;
@@ -200,6 +201,7 @@ namespace lordevo.tests
             Orders();
             Open();
             var g = Grid(pm);
+            Ui.Click(Bar("toolStrip2"), "转组");
             Ui.Click(Bar(), "查询");
             Assert.Equal(new[] { "M100", "M200" }, Col(g, "order_mdt"));
             Assert.Equal(new[] { "500", "100" }, Col(g, "knumall"));
@@ -213,9 +215,11 @@ namespace lordevo.tests
             Assert.Equal(new[] { 0 }, drawn.Distinct());
 
             Ui.Click(Bar("toolStrip2"), "转组");
-            Assert.Equal(new[] { "请选择要生产的订单!" }, Ui.Messages);
-            g.Rows[0].Cells[" "].Value = true;
-            g.Rows[1].Cells[" "].Value = true;
+            Assert.Equal(new[] { "请选择要生产的订单!", "请选择要生产的订单!" }, Ui.Messages);
+            Ui.Get<CheckBox>(pm, "checkBox1").Checked = true;
+            Ui.Answer = DialogResult.OK;
+            Ui.Click(Bar(), "删除");
+            Assert.Equal("确定要删除吗?", Ui.Messages.Last());
             string[] listed = null;
             Ui.Dialog = f =>
             {
@@ -262,9 +266,11 @@ namespace lordevo.tests
             Orders();
             Open();
             var g = Grid(pm);
-            Ui.Click(Bar(), "查询");
             var status = Ui.Get<ToolStripMenuItem>(pm, "订单状态ToolStripMenuItem");
             var list = Ui.Get<CheckedListBox>(pm, "checkedListBox1");
+            Ui.Do(() => list.SetItemChecked(1, true));
+            Ui.Do(() => list.SetItemChecked(1, false));
+            Ui.Click(Bar(), "查询");
             Ui.Do(status.PerformClick);
             Assert.True(list.Visible);
             Ui.Do(() => list.SetItemChecked(1, true));

@@ -95,10 +95,11 @@ namespace lordevo.tests
             Start(main =>
             {
                 var screen = Ui.Open<odr_proucemian>(main, "工程(生产)单");
-                Ui.Do(() => Press(Ui.Get<ToolStrip>(screen, "toolStrip2"), "转组"));
+                Db.Exec("drop table odr_orderware");
+                Ui.Do(() => Press(Ui.Get<ToolStrip>(screen, "toolStrip1"), "查询"));
                 open = main.MdiChildren.Contains(screen) && !screen.IsDisposed;
             }, "admin/admin");
-            Assert.Contains(Ui.Messages, m => m.StartsWith("Object reference not set to an instance of an object"));
+            Assert.Contains(Ui.Messages, m => m.Contains("odr_orderware") && !m.StartsWith("exception:"));
             Assert.True(open);
         }
     }

@@ -159,6 +159,24 @@ namespace lordevo.tests
         }
 
         [Fact]
+        public void Saving_after_moving_from_the_new_row_to_another_keeps_each_id()
+        {
+            Db.Fresh();
+            Db.Exec("insert into sys_box (box_id, box_name) values ('R1001', '飞机盒')");
+            Open();
+            Ui.Click(bar, "新增");
+            Box("box_name").Text = "天地盒";
+            var grid = Ui.Get<DataGridView>(box, "dataGridView1");
+            Ui.Do(() => grid.CurrentCell = grid.Rows[0].Cells["box_name"]);
+            Assert.Equal("R1001", Box("box_id").Text);
+            Ui.Click(bar, "保存");
+            Assert.Equal(new[] { "保存成功" }, Ui.Messages);
+            Assert.Equal("飞机盒", Col("box_name", "R1001"));
+            Assert.Equal("天地盒", Col("box_name", "R1002"));
+            main.Close();
+        }
+
+        [Fact]
         public void A_formula_button_opens_sys_cal_with_the_box_formula_and_ok_writes_it_back_for_saving()
         {
             Db.Fresh();

@@ -65,6 +65,7 @@ namespace lordevo.tests
 
             Assert.Equal("成品仓", Ui.Get<TextBox>(dp, "txtdp_name").Text);
             Ui.Click(bar, "删除");
+            Assert.False(Ui.Get<ToolStripTextBox>(dp, "bindingNavigatorPositionItem").Enabled);
             Ui.Click(bar, "保存");
             Assert.Equal(1, Db.Scalar("select count(*) from sys_dp"));
             Assert.Equal("财务部", Name("R1001"));
@@ -97,6 +98,24 @@ namespace lordevo.tests
             Db.Exec("insert into sys_dp (dp_id, dp_name) values ('R1001', '别处')");
             Ui.Click(bar, "保存");
             Assert.Equal("编号别处已用,重新获取", Ui.Messages[0]);
+            Assert.Equal("品管部", Name("R1002"));
+            main.Close();
+        }
+
+        [Fact]
+        public void Saving_after_moving_from_the_new_row_to_another_keeps_each_id()
+        {
+            Db.Fresh();
+            Db.Exec("insert into sys_dp (dp_id, dp_name) values ('R1001', '财务部')");
+            Open();
+            Ui.Click(bar, "新增");
+            Type("txtdp_name", "品管部");
+            var grid = Ui.Get<DataGridView>(dp, "dataGridView1");
+            Ui.Do(() => grid.CurrentCell = grid.Rows[0].Cells["dp_name"]);
+            Assert.Equal("R1001", Ui.Get<TextBox>(dp, "txtdp_id").Text);
+            Ui.Click(bar, "保存");
+            Assert.Equal(new[] { "保存成功" }, Ui.Messages);
+            Assert.Equal("财务部", Name("R1001"));
             Assert.Equal("品管部", Name("R1002"));
             main.Close();
         }

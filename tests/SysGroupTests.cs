@@ -237,5 +237,21 @@ namespace lordevo.tests
             Assert.Null(Saved("R1002", "sys_dp"));
             main.Close();
         }
+
+        [Fact]
+        public void Saving_after_picking_another_group_keeps_each_id()
+        {
+            Db.Fresh();
+            Open();
+            Ui.Click(bar, "新增");
+            Ui.Get<TextBox>(screen, "textBox2").Text = "品管组";
+            Pick("R1001");
+            Assert.Equal("R1001", Ui.Get<TextBox>(screen, "textBox1").Text);
+            Ui.Click(bar, "保存");
+            Assert.Equal(new[] { "保存成功" }, Ui.Messages);
+            Assert.Equal("管理员", Db.Scalar("select SysGroupOneName from sys_One where SysGroupOneID='R1001'"));
+            Assert.Equal("品管组", Db.Scalar("select SysGroupOneName from sys_One where SysGroupOneID='R1002'"));
+            main.Close();
+        }
     }
 }

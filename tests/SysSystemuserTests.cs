@@ -144,6 +144,19 @@ namespace lordevo.tests
         }
 
         [Fact]
+        public void A_user_with_no_employee_record_is_stopped_and_deleted_by_login_name()
+        {
+            Open("insert into sys_user (emid, logoinname, logpw, GroupID, disable) values ('E9', 'wang', 'pw', 'R1002', '启用')");
+            Assert.Equal("wang", Cell(3, "logoinname"));
+            Tick(3);
+            Ui.Click(form.toolsp, "停用");
+            Assert.Equal("停用", Db.Scalar("select disable from sys_user where logoinname='wang'"));
+            Ui.Click(form.toolsp, "删除");
+            Assert.Equal("admin,li,zhang", Users("select logoinname from sys_user order by logoinname"));
+            main.Close();
+        }
+
+        [Fact]
         public void A_failed_write_is_reported_and_deleted_users_stay_in_the_grid()
         {
             Open();

@@ -470,6 +470,7 @@ namespace mytool
 				// The form removes the current item in clickdel, after its rights check, and then
 				// enters the same save/cancel mode as editing.
 				case "删除":
+					clickdel();
 					bindingNavigatorAddNewItem.Text = "保存";
 					toolStripButton1.Text = "取消";
 					bindingNavigatorMoveFirstItem.Enabled = false;
@@ -479,7 +480,6 @@ namespace mytool
 					bindingNavigatorPositionItem.Enabled = false;
 					toolStripButton3.Enabled = true;
 					toolStripButton4.Enabled = true;
-					clickdel();
 					break;
 				case "插入":
 					clickinsert();

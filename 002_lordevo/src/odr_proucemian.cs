@@ -160,8 +160,8 @@ namespace lordevo
         }
 
         /// <summary>
-        /// Needs the odr_orderware table, which only button2_Click loads into odr_order1. Its " "
-        /// column holds the tick for each row.
+        /// Reads the ticks from the odr_orderware table, which only button2_Click loads into
+        /// odr_order1; before that no order is ticked. Its " " column holds the tick for each row.
         /// </summary>
         private void toolStripButton5_Click(object sender, EventArgs e)
         {
@@ -170,7 +170,7 @@ namespace lordevo
             dataGridView1.EndEdit();
             string str = "";
             string strmdt = "";
-            foreach (DataRow dr in odr_order1.Tables["odr_orderware"].Rows)
+            foreach (DataRow dr in (odr_order1.Tables["odr_orderware"] ?? new DataTable()).Rows)
             {
                 // A blank tick cell is written back as "false" so bool.Parse can read it.
                 if (dr[" "].ToString().Trim() == "")
@@ -438,6 +438,7 @@ namespace lordevo
                     img = Properties.Resources.sincol_net;
 
                     Rectangle rectangle = new Rectangle(e.CellBounds.X + 3, e.CellBounds.Y + 5, e.CellBounds.Height - 15, e.CellBounds.Height - 12);
+                    using (img)
                     using (Brush brushLine = new SolidBrush(dataGridView1.GridColor))
                     {
                         using (Brush gridBrush = new SolidBrush(e.CellStyle.BackColor))
@@ -491,6 +492,7 @@ namespace lordevo
                         img = Properties.Resources.sincol_net;
 
                         Rectangle rectangle = new Rectangle(e.CellBounds.X + 3, e.CellBounds.Y + 5, e.CellBounds.Height - 15, e.CellBounds.Height - 12);
+                        using (img)
                         using (Brush brushLine = new SolidBrush(dataGridView1.GridColor))
                         {
                             using (Brush gridBrush = new SolidBrush(e.CellStyle.BackColor))
@@ -555,19 +557,21 @@ namespace lordevo
         }
 
         /// <summary>
-        /// Ticks or unticks the aa cell of every row in the grid to match checkBox1.
+        /// Ticks or unticks the tick cell of every row in the grid to match checkBox1. The tick
+        /// column is aa in the production list and " " in the order view that button2_Click loads.
         /// </summary>
         private void checkBox1_CheckedChanged(object sender, EventArgs e)
         {
+            string tick = dataGridView1.Columns.Contains("aa") ? "aa" : " ";
             foreach (DataGridViewRow row in dataGridView1.Rows)
             {
                 if (checkBox1.Checked)
                 {
-                    row.Cells["aa"].Value = true;
+                    row.Cells[tick].Value = true;
                 }
                 else
                 {
-                    row.Cells["aa"].Value = false;
+                    row.Cells[tick].Value = false;
                 }
             }
         }
@@ -673,11 +677,15 @@ namespace lordevo
         /// ItemCheck fires before the check state changes, so GetItemChecked still returns the old
         /// state. When ch is true the item is being unticked and its columns are hidden. Ticking an
         /// item shows them. Each index matches an item in checkedListBox1: 0 is the cutting columns
-        /// on both order grids, and 1 to 5 are num1 to num5.
+        /// on both order grids, and 1 to 5 are num1 to num5, which only the order view has.
         /// </summary>
         private void checkedListBox1_ItemCheck(object sender, ItemCheckEventArgs e)
         {
             bool ch;
+            if (e.Index > 0 && !dataGridView1.Columns.Contains("num" + e.Index))
+            {
+                return;
+            }
             switch (e.Index)
             {
                 case 0:
@@ -969,6 +977,7 @@ namespace lordevo
                     img = Properties.Resources.sincol_net;
 
                     Rectangle rectangle = new Rectangle(e.CellBounds.X + 3, e.CellBounds.Y + 5, e.CellBounds.Height - 15, e.CellBounds.Height - 12);
+                    using (img)
                     using (Brush brushLine = new SolidBrush(dataGridView1.GridColor))
                     {
                         using (Brush gridBrush = new SolidBrush(e.CellStyle.BackColor))
@@ -1019,15 +1028,20 @@ namespace lordevo
             // EndEdit commits the last tick, so the loop sees it.
             dataGridView1.EndEdit();
 
-            // Assumes dataGridView1 is bound to a BindingSource whose DataSource is a DataSet
-            // containing odr_prouce.
+            // dataGridView1 is bound to a BindingSource whose DataSource is a DataSet. Only the
+            // production list holds odr_prouce; in the order view nothing is deleted. A tick left
+            // empty in the database counts as not ticked.
             BindingSource bindingSource = (BindingSource)dataGridView1.DataSource;
             DataSet ds = (DataSet)bindingSource.DataSource;
+            if (!ds.Tables.Contains("odr_prouce"))
+            {
+                return;
+            }
             string str = "";
 
             foreach (DataRow row in ds.Tables["odr_prouce"].Rows)
             {
-                if (bool.Parse(row["aa"].ToString()))
+                if (true.Equals(row["aa"]))
                 {
                     // Quotes in c_id are doubled so the value stays inside its string literal. All
                     // deletes go to the server as one batch separated by semicolons.
@@ -1045,7 +1059,7 @@ namespace lordevo
                     MessageBox.Show("删除成功!", all.CPYName);
                     foreach (DataRow row in ds.Tables["odr_prouce"].Rows)
                     {
-                        if (bool.Parse(row["aa"].ToString()))
+                        if (true.Equals(row["aa"]))
                         {
                             // Delete only marks each row as Deleted. AcceptChanges then removes
                             // the marked rows from the table, so the grid no longer shows them.

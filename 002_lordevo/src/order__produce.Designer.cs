@@ -71,6 +71,7 @@ namespace lordevo
             this.button2.Name = "button2";
             this.button2.Size = new System.Drawing.Size(75, 23);
             this.button2.TabIndex = 1;
+            this.button2.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.button2.Text = "取消";
             this.button2.UseVisualStyleBackColor = true;
             // 

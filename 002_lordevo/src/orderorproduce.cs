@@ -71,8 +71,9 @@ namespace lordevo
 
             // The list shows only order items whose ordered cnum exceeds the total cnum already in
             // odr_prouce for the same order_id and order_mdt. For example, with 500 ordered and
-            // 300 already produced, the row stays listed. At 500 produced, it drops out.
-            tsql = "select convert(bit,0)as 'aa', * from odr_orderware where odr_orderware.cnum-(select isnull(sum(cnum),0) from odr_prouce where odr_prouce.orderid=odr_orderware.order_id and odr_prouce.mdt=odr_orderware.order_mdt)>0";
+            // 300 already produced, the row stays listed with rnum 200, the quantity still to be
+            // produced. At 500 produced, it drops out.
+            tsql = "select convert(bit,0)as 'aa', *, odr_orderware.cnum-(select isnull(sum(cnum),0) from odr_prouce where odr_prouce.orderid=odr_orderware.order_id and odr_prouce.mdt=odr_orderware.order_mdt) as [rnum] from odr_orderware where odr_orderware.cnum-(select isnull(sum(cnum),0) from odr_prouce where odr_prouce.orderid=odr_orderware.order_id and odr_prouce.mdt=odr_orderware.order_mdt)>0";
 
             bsource = new BindingSource();
             DTab = all.DTab(tsql);
@@ -207,6 +208,7 @@ namespace lordevo
             DataGrid.Columns["upid"].Visible = false;
             DataGrid.Columns["sort"].Visible = false;
             DataGrid.Columns["senddate"].Visible = false;
+            DataGrid.Columns["rnum"].Visible = false;
             // Mono makes no grid column for an image (byte[]) column.
             if (DataGrid.Columns.Contains("pic1"))
             {
@@ -264,8 +266,8 @@ namespace lordevo
         }
 
         /// <summary>
-        /// This handler uses the " " and ext columns of the older query layout rather than aa and
-        /// order_ext.
+        /// Writes each ticked row as a main production row with an empty chimdt, reading the aa,
+        /// order_ext and rnum columns of the current query.
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
@@ -275,12 +277,12 @@ namespace lordevo
             int hh, mm;
             foreach (DataRow dr in DTab.Rows)
             {
-                if (dr[" "].ToString().Trim() == "")
-                { dr[" "] = "false"; }
+                if (dr["aa"].ToString().Trim() == "")
+                { dr["aa"] = "false"; }
                 hh = 0;
-                if (bool.Parse(dr[" "].ToString()))
+                if (bool.Parse(dr["aa"].ToString()))
                 {
-                    if (bool.Parse(dr["ext"].ToString()))
+                    if (bool.Parse(dr["order_ext"].ToString()))
                     {
                         hh = 1;
                     }
@@ -301,20 +303,21 @@ namespace lordevo
                     tsql += "[knum1], [mark], [createpsn] " + Environment.NewLine;
                     tsql += ")" + Environment.NewLine;
                     tsql += "VALUES(" + Environment.NewLine;
-                    tsql += "'" + keyno + "','" + SqlValue(dr["order_id"]) + "','" + SqlValue(dr["order_mdt"]) + "','" + SqlValue(dr["mdt"]) + "'," + Environment.NewLine;
+                    tsql += "'" + keyno + "','" + SqlValue(dr["order_id"]) + "','" + SqlValue(dr["order_mdt"]) + "',''," + Environment.NewLine;
                     tsql += "'" + SqlValue(dr["order_tradename"]) + "','" + SqlValue(dr["order_box"]) + "','" + SqlValue(dr["order_paper"]) + "','" + SqlValue(dr["order_wide"]) + "'," + Environment.NewLine;
-                    tsql += "'" + SqlValue(dr["order_leng"]) + "','" + SqlValue(dr["order_heigh"]) + "','" + SqlValue(dr["cnum"]) + "','" + SqlValue(dr["cnum"]) + "'," + Environment.NewLine;
+                    tsql += "'" + SqlValue(dr["order_leng"]) + "','" + SqlValue(dr["order_heigh"]) + "','" + SqlValue(dr["rnum"]) + "','" + SqlValue(dr["rnum"]) + "'," + Environment.NewLine;
                     tsql += "'" + SqlValue(dr["kwide"]) + "','" + SqlValue(dr["kw"]) + "','" + SqlValue(dr["kleng"]) + "','" + SqlValue(dr["kl"]) + "'," + Environment.NewLine;
                     tsql += "'" + SqlValue(dr["kya"]) + "','" + SqlValue(dr["kwide1"]) + "','" + SqlValue(dr["kw1"]) + "','" + SqlValue(dr["kleng1"]) + "'," + Environment.NewLine;
                     tsql += "'" + SqlValue(dr["kl1"]) + "','" + SqlValue(dr["kya1"]) + "','" + hh.ToString() + "'," + Environment.NewLine;
-                    tsql += "'" + SqlValue(dr["cnum"]) + "','',''" + Environment.NewLine;
+                    tsql += "'" + SqlValue(dr["rnum"]) + "','',''" + Environment.NewLine;
                     tsql += ");" + Environment.NewLine;
                 }
-                // This check runs inside the row loop, so the batch built so far is sent while the
-                // rows are still being walked.
+                // This check runs inside the row loop, so each ticked row is sent on its own, before
+                // the next row fetches its number, and the batch is then emptied.
                 if (tsql != "")
                 {
                     mm = all.ExcQSQL(tsql);
+                    tsql = "";
                     if (mm > 0)
                     {
                         MessageBox.Show("生成成功!", all.CPYName);
@@ -440,15 +443,15 @@ namespace lordevo
                     // component rows written to odr_prouceext.
                     tsql += "'" + keyno + "','" + SqlValue(dr["order_id"]) + "','" + SqlValue(dr["order_mdt"]) + "',''," + Environment.NewLine;
                     tsql += "'" + SqlValue(dr["order_tradename"]) + "','" + SqlValue(dr["order_box"]) + "','" + SqlValue(dr["order_paper"]) + "','" + SqlValue(dr["order_wide"]) + "'," + Environment.NewLine;
-                    // The remaining quantity (cnum) is written to both cnum and knum. The next
+                    // The remaining quantity (rnum) is written to both cnum and knum. The next
                     // line also repeats it into knum1.
-                    tsql += "'" + SqlValue(dr["order_leng"]) + "','" + SqlValue(dr["order_heigh"]) + "','" + SqlValue(dr["cnum"]) + "','" + SqlValue(dr["cnum"]) + "'," + Environment.NewLine;
+                    tsql += "'" + SqlValue(dr["order_leng"]) + "','" + SqlValue(dr["order_heigh"]) + "','" + SqlValue(dr["rnum"]) + "','" + SqlValue(dr["rnum"]) + "'," + Environment.NewLine;
                     tsql += "'" + SqlValue(dr["kwide"]) + "','" + SqlValue(dr["kw"]) + "','" + SqlValue(dr["kleng"]) + "','" + SqlValue(dr["kl"]) + "'," + Environment.NewLine;
                     tsql += "'" + SqlValue(dr["kya"]) + "','" + SqlValue(dr["kwide1"]) + "','" + SqlValue(dr["kw1"]) + "','" + SqlValue(dr["kleng1"]) + "'," + Environment.NewLine;
                     tsql += "'" + SqlValue(dr["kl1"]) + "','" + SqlValue(dr["kya1"]) + "','" + hh.ToString() + "'," + Environment.NewLine;
                     // dw is taken from order_dw, and mark and createpsn are written as empty
                     // strings.
-                    tsql += "'" + SqlValue(dr["cnum"]) + "','','','" + SqlValue(dr["order_dw"]) + "'" + Environment.NewLine;
+                    tsql += "'" + SqlValue(dr["rnum"]) + "','','','" + SqlValue(dr["order_dw"]) + "'" + Environment.NewLine;
                     tsql += ");" + Environment.NewLine;
 
                     // Only kit rows (order_ext true) pull their components from odr_orderext. Each

@@ -165,17 +165,15 @@ namespace lordevo
             }
             if (this.sys_one1.sys_One.GetChanges(DataRowState.Added) != null)
             {
-                foreach (object row in this.sys_one1.sys_One.GetChanges(DataRowState.Added).Rows)
+                foreach (object row in this.sys_one1.sys_One.Select("", "", DataViewRowState.Added))
                 {
                     item = (DataRow)row;
                     num2 = 1;
                     while (num2 == 1)
                     {
-                        // Re-checks the group ID in the ID box against the database and keeps
-                        // drawing a new one from get_one_id until it is unused. The loop runs once
-                        // per added row, but every pass tests the single ID box, not that row's
-                        // own SysGroupOneID.
-                        string str1 = "select * from sys_One where SysGroupOneID='" + SqlText(this.textBox1.Text.Trim()) + "'";
+                        // Re-checks each added row's own SysGroupOneID against the database and
+                        // keeps drawing a new one from get_one_id until it is unused.
+                        string str1 = "select * from sys_One where SysGroupOneID='" + SqlText(item["SysGroupOneID"].ToString().Trim()) + "'";
                         if (this.all.DTab(str1).Rows.Count <= 0)
                         {
                             num2 = 0;
@@ -183,14 +181,15 @@ namespace lordevo
                         else
                         {
                             MessageBox.Show("编号别处已用,重新获取", this.all.CPYName.ToString());
-                            // The new ID goes into the bound box, so it reaches the row only once
-                            // the binding pushes the text back. The pause spaces out retries while
-                            // another form may be drawing IDs.
-                            this.textBox1.Text = this.all.ExcScalar("exec get_one_id R").ToString();
-                            // The rights shown are the new group's, so they follow it to the new ID.
-                            foreach (DataRow right in this.sys_one1.sys_two.Rows)
+                            // The new ID goes into the row itself, and the bound box shows it. The
+                            // pause spaces out retries while another form may be drawing IDs.
+                            string oldId = item["SysGroupOneID"].ToString();
+                            item["SysGroupOneID"] = this.all.ExcScalar("exec get_one_id R").ToString();
+                            // The rights shown under the old ID are the new group's, so they follow
+                            // it to the new ID.
+                            foreach (DataRow right in this.sys_one1.sys_two.Select("GroupOneID='" + oldId.Replace("'", "''") + "'"))
                             {
-                                right["GroupOneID"] = this.textBox1.Text;
+                                right["GroupOneID"] = item["SysGroupOneID"];
                             }
                             Thread.Sleep(200);
                         }
@@ -206,10 +205,11 @@ namespace lordevo
             {
                 frmtool1.i += this.sys_OneTableAdapter.Update(this.sys_one1.sys_One);
             }
-            if (this.sys_one1.sys_two.GetChanges() != null)
+            if (this.sys_one1.sys_two.GetChanges(DataRowState.Added | DataRowState.Modified) != null)
             {
                 string str2 = "";
-                foreach (object row1 in this.sys_one1.sys_two.GetChanges().Rows)
+                // A rights row deleted in the grid has no values left to write, so it is skipped.
+                foreach (object row1 in this.sys_one1.sys_two.GetChanges(DataRowState.Added | DataRowState.Modified).Rows)
                 {
                     item = (DataRow)row1;
                     num3 = 0;

@@ -544,6 +544,7 @@ namespace lordevo
                         // Mono's EndEdit does not pull the picture into the bound pic column as .NET's does.
                         pictureBox1.DataBindings[0].WriteValue();
                         fs = new System.IO.FileStream(f.FileName.ToString(), System.IO.FileMode.Open, System.IO.FileAccess.Read);
+                        fs.Close();
                        
                     }    
                 }
@@ -603,19 +604,19 @@ namespace lordevo
                 if (this.sys_box1._sys_box.GetChanges(DataRowState.Added) != null)
                 {
                     //取每一行
-                    foreach (DataRow dr in sys_box1._sys_box.GetChanges(DataRowState.Added).Rows)
+                    foreach (DataRow dr in sys_box1._sys_box.Select("", "", DataViewRowState.Added))
                     {
                         //添加检测
                         while (true)
                         {
-                            string s11 = "select * from sys_box where box_id='" + box_id.Text.Trim().Replace("'", "''") + "'";
+                            string s11 = "select * from sys_box where box_id='" + dr["box_id"].ToString().Trim().Replace("'", "''") + "'";
                             DataTable dt = all.DTab(s11);
                             if (dt.Rows.Count <= 0)
                             {
                                 break;
                             }
                             MessageBox.Show("编号别处已用,重新获取", all.CPYName.ToString());
-                            box_id.Text = all.ExcScalar("exec get_box_id R").ToString();
+                            dr["box_id"] = all.ExcScalar("exec get_box_id R").ToString();
                             System.Threading.Thread.Sleep(200);
                         }
                     } 

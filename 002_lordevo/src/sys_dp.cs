@@ -149,18 +149,17 @@ namespace lordevo
             }
             if (sys_dp1._sys_dp.GetChanges(DataRowState.Added) != null)
             {
-                foreach (DataRow r in sys_dp1._sys_dp.GetChanges(DataRowState.Added).Rows)
+                foreach (DataRow r in sys_dp1._sys_dp.Select("", "", DataViewRowState.Added))
                 {
                     while (true)
                     {
-                        // The check reads the id from txtdp_id, which is bound to the current row.
-                        // Each hit fetches a new id from get_dp_id and writes it back into the
-                        // box, pausing 200 ms, and repeats until the database reports the id
-                        // unused.
-                        if (dpIdUsed(txtdp_id.Text.Trim()))
+                        // The check reads the id of each added row. Each hit fetches a new id
+                        // from get_dp_id and writes it into that row, pausing 200 ms, and repeats
+                        // until the database reports the id unused.
+                        if (dpIdUsed(r["dp_id"].ToString().Trim()))
                         {
                             MessageBox.Show("编号别处已用,重新获取", all.CPYName.ToString());
-                            this.txtdp_id.Text = all.ExcScalar("exec get_dp_id R").ToString();
+                            r["dp_id"] = all.ExcScalar("exec get_dp_id R").ToString();
                             Thread.Sleep(200);
                         }
                         else
@@ -173,8 +172,8 @@ namespace lordevo
 
                 }
             }
-            // EndEdit runs again so an id replaced in the text box above is pushed into the row
-            // before Update sends it.
+            // EndEdit runs again so any edit still pending in the grid or the boxes reaches the
+            // row before Update sends it.
             bindingSource1.EndEdit();
             dataGridView1.EndEdit();
             // i carries the number of rows the adapter wrote, which the base save receives.

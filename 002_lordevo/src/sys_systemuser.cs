@@ -64,6 +64,7 @@ namespace lordevo
             {
                 System.Drawing.Image image = Properties.Resources.sincol_net;
                 Rectangle rt = new Rectangle(e.CellBounds.X + 3, e.CellBounds.Y + 5, e.CellBounds.Height - 15, e.CellBounds.Height - 12);
+                using (image)
                 using (Brush gridBrush = new SolidBrush(this.dataGridView1.GridColor))
                 using (Brush backColorBrush = new SolidBrush(e.CellStyle.BackColor))
                 using (Pen gridLinePen = new Pen(gridBrush, 2))
@@ -125,7 +126,7 @@ namespace lordevo
                 if (bool.Parse(row["aa"].ToString()))
                 {
                     row["disable"] = "启用";
-                    strsql = strsql + "update sys_user set disable='启用' where emid='" + row["jobno"].ToString().Replace("'", "''") + "';";
+                    strsql = strsql + "update sys_user set disable='启用' where logoinname='" + row["logoinname"].ToString().Replace("'", "''") + "';";
                 }
             }
 
@@ -160,7 +161,7 @@ namespace lordevo
                 if (bool.Parse(row["aa"].ToString()))
                 {
                     row["disable"] = "停用";
-                    strsql = strsql + "update sys_user set disable='停用' where emid='" + row["jobno"].ToString().Replace("'", "''") + "';";
+                    strsql = strsql + "update sys_user set disable='停用' where logoinname='" + row["logoinname"].ToString().Replace("'", "''") + "';";
                 }
             }
 
@@ -219,7 +220,7 @@ namespace lordevo
                     if (bool.Parse(row["aa"].ToString()))
                     {
                         row["sysgrouponename"] = show.groupname;
-                        strsql = strsql + "update sys_user set groupid='" + (show.groupid ?? "").Replace("'", "''") + "'" + "where emid='" + row["jobno"].ToString().Replace("'", "''") + "';";
+                        strsql = strsql + "update sys_user set groupid='" + (show.groupid ?? "").Replace("'", "''") + "'" + "where logoinname='" + row["logoinname"].ToString().Replace("'", "''") + "';";
                     }
                 }
 
@@ -316,7 +317,7 @@ namespace lordevo
 
                 if (bool.Parse(row["aa"].ToString()))
                 {
-                    sel = sel + "delete from  sys_user where emid='" + row["jobno"].ToString().Replace("'", "''") + "';";
+                    sel = sel + "delete from  sys_user where logoinname='" + row["logoinname"].ToString().Replace("'", "''") + "';";
                 }
             }
 
