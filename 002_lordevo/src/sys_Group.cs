@@ -187,7 +187,7 @@ namespace lordevo
                             item["SysGroupOneID"] = this.all.ExcScalar("exec get_one_id R").ToString();
                             // The rights shown under the old ID are the new group's, so they follow
                             // it to the new ID.
-                            foreach (DataRow right in this.sys_one1.sys_two.Select("GroupOneID='" + oldId.Replace("'", "''") + "'"))
+                            foreach (DataRow right in this.sys_one1.sys_two.Select("GroupOneID='" + SqlText(oldId) + "'"))
                             {
                                 right["GroupOneID"] = item["SysGroupOneID"];
                             }
