@@ -64,10 +64,8 @@ namespace lordevo
         /// </summary>
         public override void clickAuthorize()
         {
-            DataGridViewRow dataGridViewRow;
-            foreach (DataGridViewRow dataGridViewRow1 in this.dataGridView1.Rows)
+            foreach (DataGridViewRow dataGridViewRow in this.dataGridView1.Rows)
             {
-                dataGridViewRow = dataGridViewRow1;
                 dataGridViewRow.Cells["Enable"].Value = true;
                 dataGridViewRow.Cells["Visible"].Value = true;
                 dataGridViewRow.Cells["fadd"].Value = true;
@@ -119,10 +117,8 @@ namespace lordevo
 
         public override void clickSellpower()
         {
-            DataGridViewRow dataGridViewRow;
-            foreach (DataGridViewRow dataGridViewRow1 in this.dataGridView1.Rows)
+            foreach (DataGridViewRow dataGridViewRow in this.dataGridView1.Rows)
             {
-                dataGridViewRow = dataGridViewRow1;
                 dataGridViewRow.Cells["Enable"].Value = false;
                 dataGridViewRow.Cells["Visible"].Value = false;
                 dataGridViewRow.Cells["fadd"].Value = false;
@@ -138,18 +134,6 @@ namespace lordevo
 
         public override void clicksave(int _i)
         {
-            int num;
-            DataRow item;
-            int num2;
-            int num3;
-            int num4;
-            int num5;
-            int num6;
-            int num7;
-            int num8;
-            int num9;
-            int num10;
-            string str;
             // The grid and both binding sources must commit their pending edits first. Otherwise
             // GetChanges below misses the cell or field being edited.
             this.dataGridView1.EndEdit();
@@ -165,31 +149,30 @@ namespace lordevo
             }
             if (this.sys_one1.sys_One.GetChanges(DataRowState.Added) != null)
             {
-                foreach (object row in this.sys_one1.sys_One.Select("", "", DataViewRowState.Added))
+                foreach (DataRow group in this.sys_one1.sys_One.Select("", "", DataViewRowState.Added))
                 {
-                    item = (DataRow)row;
-                    num2 = 1;
-                    while (num2 == 1)
+                    bool idTaken = true;
+                    while (idTaken)
                     {
                         // Re-checks each added row's own SysGroupOneID against the database and
                         // keeps drawing a new one from get_one_id until it is unused.
-                        string str1 = "select * from sys_One where SysGroupOneID='" + SqlText(item["SysGroupOneID"].ToString().Trim()) + "'";
-                        if (this.all.DTab(str1).Rows.Count <= 0)
+                        string sql = "select * from sys_One where SysGroupOneID='" + SqlText(group["SysGroupOneID"].ToString().Trim()) + "'";
+                        if (this.all.DTab(sql).Rows.Count <= 0)
                         {
-                            num2 = 0;
+                            idTaken = false;
                         }
                         else
                         {
                             MessageBox.Show("编号别处已用,重新获取", this.all.CPYName.ToString());
                             // The new ID goes into the row itself, and the bound box shows it. The
                             // pause spaces out retries while another form may be drawing IDs.
-                            string oldId = item["SysGroupOneID"].ToString();
-                            item["SysGroupOneID"] = this.all.ExcScalar("exec get_one_id R").ToString();
+                            string oldId = group["SysGroupOneID"].ToString();
+                            group["SysGroupOneID"] = this.all.ExcScalar("exec get_one_id R").ToString();
                             // The rights shown under the old ID are the new group's, so they follow
                             // it to the new ID.
                             foreach (DataRow right in this.sys_one1.sys_two.Select("GroupOneID='" + SqlText(oldId) + "'"))
                             {
-                                right["GroupOneID"] = item["SysGroupOneID"];
+                                right["GroupOneID"] = group["SysGroupOneID"];
                             }
                             Thread.Sleep(200);
                         }
@@ -207,122 +190,119 @@ namespace lordevo
             }
             if (this.sys_one1.sys_two.GetChanges(DataRowState.Added | DataRowState.Modified) != null)
             {
-                string str2 = "";
+                string batch = "";
                 // A rights row deleted in the grid has no values left to write, so it is skipped.
-                foreach (object row1 in this.sys_one1.sys_two.GetChanges(DataRowState.Added | DataRowState.Modified).Rows)
+                foreach (DataRow right in this.sys_one1.sys_two.GetChanges(DataRowState.Added | DataRowState.Modified).Rows)
                 {
-                    item = (DataRow)row1;
-                    num3 = 0;
-                    num4 = 0;
-                    num5 = 0;
-                    num6 = 0;
-                    num7 = 0;
-                    num8 = 0;
-                    num9 = 0;
-                    num10 = 0;
-                    num = 0;
+                    int enable = 0;
+                    int visible = 0;
+                    int fadd = 0;
+                    int feidt = 0;
+                    int fdelete = 0;
+                    int fprint = 0;
+                    int fbrows = 0;
+                    int ffind = 0;
+                    int fcheck = 0;
                     // An empty cell, such as DBNull on a row from sys_two2 with no saved rights,
                     // becomes "false" so the bool.Parse below does not throw. Any other text that
                     // is not "true" or "false" still makes bool.Parse throw.
-                    if (item["Enable"].ToString() == "")
+                    if (right["Enable"].ToString() == "")
                     {
-                        item["Enable"] = "false";
+                        right["Enable"] = "false";
                     }
-                    if (item["Visible"].ToString() == "")
+                    if (right["Visible"].ToString() == "")
                     {
-                        item["Visible"] = "false";
+                        right["Visible"] = "false";
                     }
-                    if (item["fadd"].ToString() == "")
+                    if (right["fadd"].ToString() == "")
                     {
-                        item["fadd"] = "false";
+                        right["fadd"] = "false";
                     }
-                    if (item["feidt"].ToString() == "")
+                    if (right["feidt"].ToString() == "")
                     {
-                        item["feidt"] = "false";
+                        right["feidt"] = "false";
                     }
-                    if (item["fdelete"].ToString() == "")
+                    if (right["fdelete"].ToString() == "")
                     {
-                        item["fdelete"] = "false";
+                        right["fdelete"] = "false";
                     }
-                    if (item["fprint"].ToString() == "")
+                    if (right["fprint"].ToString() == "")
                     {
-                        item["fprint"] = "false";
+                        right["fprint"] = "false";
                     }
-                    if (item["fbrows"].ToString() == "")
+                    if (right["fbrows"].ToString() == "")
                     {
-                        item["fbrows"] = "false";
+                        right["fbrows"] = "false";
                     }
-                    if (item["ffind"].ToString() == "")
+                    if (right["ffind"].ToString() == "")
                     {
-                        item["ffind"] = "false";
+                        right["ffind"] = "false";
                     }
-                    if (item["fcheck"].ToString() == "")
+                    if (right["fcheck"].ToString() == "")
                     {
-                        item["fcheck"] = "false";
+                        right["fcheck"] = "false";
                     }
                     // Each right is written to sys_two as 1 or 0. For example, Enable true and
                     // everything else false gives '1','0','0','0','0','0','0','0','0'.
-                    if (bool.Parse(item["Enable"].ToString()))
+                    if (bool.Parse(right["Enable"].ToString()))
                     {
-                        num3 = 1;
+                        enable = 1;
                     }
-                    if (bool.Parse(item["Visible"].ToString()))
+                    if (bool.Parse(right["Visible"].ToString()))
                     {
-                        num4 = 1;
+                        visible = 1;
                     }
-                    if (bool.Parse(item["fadd"].ToString()))
+                    if (bool.Parse(right["fadd"].ToString()))
                     {
-                        num5 = 1;
+                        fadd = 1;
                     }
-                    if (bool.Parse(item["feidt"].ToString()))
+                    if (bool.Parse(right["feidt"].ToString()))
                     {
-                        num6 = 1;
+                        feidt = 1;
                     }
-                    if (bool.Parse(item["fdelete"].ToString()))
+                    if (bool.Parse(right["fdelete"].ToString()))
                     {
-                        num7 = 1;
+                        fdelete = 1;
                     }
-                    if (bool.Parse(item["fprint"].ToString()))
+                    if (bool.Parse(right["fprint"].ToString()))
                     {
-                        num8 = 1;
+                        fprint = 1;
                     }
-                    if (bool.Parse(item["fbrows"].ToString()))
+                    if (bool.Parse(right["fbrows"].ToString()))
                     {
-                        num9 = 1;
+                        fbrows = 1;
                     }
-                    if (bool.Parse(item["ffind"].ToString()))
+                    if (bool.Parse(right["ffind"].ToString()))
                     {
-                        num10 = 1;
+                        ffind = 1;
                     }
-                    if (bool.Parse(item["fcheck"].ToString()))
+                    if (bool.Parse(right["fcheck"].ToString()))
                     {
-                        num = 1;
+                        fcheck = 1;
                     }
                     // sys_two rows are not written through a table adapter. Each changed row
                     // becomes an INSERT or an UPDATE, decided by whether the (GroupOneID, Code)
                     // pair already exists in the database.
-                    string str3 = " SELECT count(*)  FROM [sys_two] where GroupOneID='" + SqlText(item["GroupOneID"].ToString()) + "'and Code='" + SqlText(item["code"].ToString()) + "'";
+                    string countSql = " SELECT count(*)  FROM [sys_two] where GroupOneID='" + SqlText(right["GroupOneID"].ToString()) + "'and Code='" + SqlText(right["code"].ToString()) + "'";
                     // The count comes back from ExcScalar as an object, so it is read through its
                     // string form. Zero means the pair is new.
-                    if (double.Parse(this.all.ExcScalar(str3).ToString()) <= 0)
+                    if (double.Parse(this.all.ExcScalar(countSql).ToString()) <= 0)
                     {
                         // Statements are joined with ';' and sent as one batch below. The values
                         // are quoted as text, so SQL Server converts '1' and '0' to the column
                         // types.
-                        str2 = string.Concat(new object[] { str2, " INSERT INTO [sys_two]([GroupOneID], [Code], [Enable], [Visible], [fadd], [feidt], [fdelete], [fprint], [fbrows], [ffind], [fcheck]) ", " VALUES( '", SqlText(item["GroupOneID"].ToString()), "','", SqlText(item["Code"].ToString()), "','", num3, "','", num4, "','", num5, "','", num6, "','", num7, "','", num8, "','", num9, "','", num10, "','", num, "') ;" });
+                        batch = string.Concat(new object[] { batch, " INSERT INTO [sys_two]([GroupOneID], [Code], [Enable], [Visible], [fadd], [feidt], [fdelete], [fprint], [fbrows], [ffind], [fcheck]) ", " VALUES( '", SqlText(right["GroupOneID"].ToString()), "','", SqlText(right["Code"].ToString()), "','", enable, "','", visible, "','", fadd, "','", feidt, "','", fdelete, "','", fprint, "','", fbrows, "','", ffind, "','", fcheck, "') ;" });
                     }
                     else
                     {
-                        str = " UPDATE [sys_two] SET [Enable]= '";
-                        object[] objArray1 = new object[] { str2, str, num3, "',[Visible]='", num4, "',fadd='", num5, "',feidt='", num6, "',fdelete='", num7, "',fprint='", num8, "',fbrows='", num9, "',ffind='", num10, "',fcheck='", num, "' where Code='", SqlText(item["code"].ToString()), "' and GroupOneID='", SqlText(item["GroupOneID"].ToString()), "' ; " };
-                        str2 = string.Concat(objArray1);
+                        batch = string.Concat(new object[] { batch, " UPDATE [sys_two] SET [Enable]= '", enable, "',[Visible]='", visible, "',fadd='", fadd, "',feidt='", feidt, "',fdelete='", fdelete, "',fprint='", fprint, "',fbrows='", fbrows, "',ffind='", ffind, "',fcheck='", fcheck, "' where Code='", SqlText(right["code"].ToString()), "' and GroupOneID='", SqlText(right["GroupOneID"].ToString()), "' ; " });
                     }
                 }
                 // The batch is sent only when at least one statement was built, and its result is
                 // added to the saved-record count.
-                if (str2 != "")
+                if (batch != "")
                 {
-                    int saved = this.all.ExcQSQL(str2);
+                    int saved = this.all.ExcQSQL(batch);
                     frmtool1.i += saved;
                     // Saved rights are no longer pending, so a later 取消 or 保存 starts from them.
                     if (saved > 0)
@@ -579,11 +559,9 @@ namespace lordevo
 
         private void GetData()
         {
-            string str;
             try
             {
-                str = this.all.constring();
-                SqlConnection sqlConnection = new SqlConnection(str);
+                SqlConnection sqlConnection = new SqlConnection(this.all.constring());
                 // An invariant locale makes number and date handling in the data set the same on
                 // every machine culture.
                 this.sys_one1.Locale = CultureInfo.InvariantCulture;
@@ -911,11 +889,9 @@ namespace lordevo
             // case the grid keeps whatever it showed before.
             if (this.listBox1.SelectedValue != null)
             {
-                string str = "exec sys_two2 @GroupOneID";
-                string str1 = this.all.constring();
-                SqlConnection sqlConnection = new SqlConnection(str1);
+                SqlConnection sqlConnection = new SqlConnection(this.all.constring());
                 this.sys_one1.Locale = CultureInfo.InvariantCulture;
-                SqlDataAdapter sqlDataAdapter = new SqlDataAdapter(str, sqlConnection);
+                SqlDataAdapter sqlDataAdapter = new SqlDataAdapter("exec sys_two2 @GroupOneID", sqlConnection);
                 // The group ID is passed as a parameter, not spliced into the text as in
                 // clicksave.
                 sqlDataAdapter.SelectCommand.Parameters.AddWithValue("@GroupOneID", this.listBox1.SelectedValue.ToString());
@@ -1003,9 +979,9 @@ namespace lordevo
             {
                 return;
             }
-            foreach (DataGridViewColumn column1 in this.dataGridView1.Columns)
+            foreach (DataGridViewColumn column in this.dataGridView1.Columns)
             {
-                column1.HeaderCell = new DataGridViewAutoFilterColumnHeaderCell(column1.HeaderCell);
+                column.HeaderCell = new DataGridViewAutoFilterColumnHeaderCell(column.HeaderCell);
             }
         }
     }
