@@ -274,20 +274,20 @@ namespace lordevo
 
             string tsql = "";
             string keyno = "";
-            int hh, mm;
+            int ext, saved;
             foreach (DataRow dr in DTab.Rows)
             {
                 if (dr["aa"].ToString().Trim() == "")
                 { dr["aa"] = "false"; }
-                hh = 0;
+                ext = 0;
                 if (bool.Parse(dr["aa"].ToString()))
                 {
                     if (bool.Parse(dr["order_ext"].ToString()))
                     {
-                        hh = 1;
+                        ext = 1;
                     }
                     else
-                    { hh = 0; }
+                    { ext = 0; }
                     // A new number is fetched for each ticked row in this path, unlike the toolbar
                     // path, which fetches once and increments.
                     keyno = all.ExcScalar("exec get_prouce_id A").ToString();
@@ -308,7 +308,7 @@ namespace lordevo
                     tsql += "'" + SqlValue(dr["order_leng"]) + "','" + SqlValue(dr["order_heigh"]) + "','" + SqlValue(dr["rnum"]) + "','" + SqlValue(dr["rnum"]) + "'," + Environment.NewLine;
                     tsql += "'" + SqlValue(dr["kwide"]) + "','" + SqlValue(dr["kw"]) + "','" + SqlValue(dr["kleng"]) + "','" + SqlValue(dr["kl"]) + "'," + Environment.NewLine;
                     tsql += "'" + SqlValue(dr["kya"]) + "','" + SqlValue(dr["kwide1"]) + "','" + SqlValue(dr["kw1"]) + "','" + SqlValue(dr["kleng1"]) + "'," + Environment.NewLine;
-                    tsql += "'" + SqlValue(dr["kl1"]) + "','" + SqlValue(dr["kya1"]) + "','" + hh.ToString() + "'," + Environment.NewLine;
+                    tsql += "'" + SqlValue(dr["kl1"]) + "','" + SqlValue(dr["kya1"]) + "','" + ext.ToString() + "'," + Environment.NewLine;
                     tsql += "'" + SqlValue(dr["rnum"]) + "','',''" + Environment.NewLine;
                     tsql += ");" + Environment.NewLine;
                 }
@@ -316,9 +316,9 @@ namespace lordevo
                 // the next row fetches its number, and the batch is then emptied.
                 if (tsql != "")
                 {
-                    mm = all.ExcQSQL(tsql);
+                    saved = all.ExcQSQL(tsql);
                     tsql = "";
-                    if (mm > 0)
+                    if (saved > 0)
                     {
                         MessageBox.Show("生成成功!", all.CPYName);
                         // After the first batch reports affected rows, the form closes.
@@ -330,7 +330,6 @@ namespace lordevo
 
         private void 筛选ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            DataGridViewColumn dc;
             // The menu item's checked state doubles as the filter-on flag, and each click toggles
             // it.
             if (this.筛选ToolStripMenuItem.Checked == false)
@@ -338,9 +337,8 @@ namespace lordevo
                 this.筛选ToolStripMenuItem.Checked = true;
                 if (this.dataGridView1.DataSource != null)
                 {
-                    foreach (var item in this.dataGridView1.Columns)
+                    foreach (DataGridViewColumn dc in this.dataGridView1.Columns)
                     {
-                        dc = (DataGridViewColumn)item;
                         // The tick column keeps its plain header so its checkboxes are not turned
                         // into a filter drop-down.
                         if (dc.Index != this.dataGridView1.Columns["aa"].Index)
@@ -359,9 +357,8 @@ namespace lordevo
                 this.bindingSource1.Filter = "";
                 this.dataGridView1.DataSource = this.bindingSource1;
                 bindingSource1.EndEdit();
-                foreach (var item in this.dataGridView1.Columns)
+                foreach (DataGridViewColumn dc in this.dataGridView1.Columns)
                 {
-                    dc = (DataGridViewColumn)item;
                     // Plain header cells replace the filter headers but lose their captions, so
                     // the captions are applied again below.
                     dc.HeaderCell = new DataGridViewColumnHeaderCell();
@@ -403,30 +400,29 @@ namespace lordevo
             this.dataGridView1.EndEdit();
             // The rows come from the DataTable behind bindingSource1, so ticked rows that a filter
             // is currently hiding are still produced.
-            DataTable ab = (DataTable)this.bindingSource1.DataSource;
+            DataTable table = (DataTable)this.bindingSource1.DataSource;
 
             // One number is fetched from get_prouce_id before the loop, then advanced locally for
             // each ticked row. The ticked rows therefore get consecutive numbers, and every kit
             // component shares its parent row's number.
             keyno = all.ExcScalar("exec get_prouce_id A").ToString();
 
-            foreach (DataRow dr in ab.Rows)
+            foreach (DataRow dr in table.Rows)
             {
               
                 // aa comes from convert(bit,0) in the query, so it is never null and always
                 // parses.
                 if (bool.Parse(dr["aa"].ToString()))
                 {
-                    int hh = 0, mm;
-                    double gg = 0;
+                    int ext = 0;
                     // order_ext must hold a value bool.Parse accepts. A DBNull converts to "" and
                     // throws here.
                     if (bool.Parse(dr["order_ext"].ToString()))
                     {
-                        hh = 1;
+                        ext = 1;
                     }
                     else
-                    { hh = 0; }
+                    { ext = 0; }
 
                     tsql += "INSERT INTO [odr_prouce]";
                     tsql += "(" + Environment.NewLine;
@@ -448,7 +444,7 @@ namespace lordevo
                     tsql += "'" + SqlValue(dr["order_leng"]) + "','" + SqlValue(dr["order_heigh"]) + "','" + SqlValue(dr["rnum"]) + "','" + SqlValue(dr["rnum"]) + "'," + Environment.NewLine;
                     tsql += "'" + SqlValue(dr["kwide"]) + "','" + SqlValue(dr["kw"]) + "','" + SqlValue(dr["kleng"]) + "','" + SqlValue(dr["kl"]) + "'," + Environment.NewLine;
                     tsql += "'" + SqlValue(dr["kya"]) + "','" + SqlValue(dr["kwide1"]) + "','" + SqlValue(dr["kw1"]) + "','" + SqlValue(dr["kleng1"]) + "'," + Environment.NewLine;
-                    tsql += "'" + SqlValue(dr["kl1"]) + "','" + SqlValue(dr["kya1"]) + "','" + hh.ToString() + "'," + Environment.NewLine;
+                    tsql += "'" + SqlValue(dr["kl1"]) + "','" + SqlValue(dr["kya1"]) + "','" + ext.ToString() + "'," + Environment.NewLine;
                     // dw is taken from order_dw, and mark and createpsn are written as empty
                     // strings.
                     tsql += "'" + SqlValue(dr["rnum"]) + "','','','" + SqlValue(dr["order_dw"]) + "'" + Environment.NewLine;
@@ -456,12 +452,10 @@ namespace lordevo
 
                     // Only kit rows (order_ext true) pull their components from odr_orderext. Each
                     // component is written to odr_prouceext with ext set to 1, like its parent.
-                    if (hh == 1)
+                    if (ext == 1)
                     {
-                        // This value is replaced on the next line. Both forms select the
-                        // components by the parent's upid.
-                        string W = "select * from odr_orderext where ext_orderid='" + SqlValue(dr["upid"]) + "'";
-                        W = @"SELECT [ext_id], [ext_orderid],odr_archives.arc_dw, odr_orderext.[sort], [ext_arcid], [ext_mdt],
+                        // The components are selected by the parent's upid.
+                        string partSql = @"SELECT [ext_id], [ext_orderid],odr_archives.arc_dw, odr_orderext.[sort], [ext_arcid], [ext_mdt],
                         [arc_tradename],[num],odr_orderext.[ext_num],arc_box,arc_paper,arc_wide,arc_lengh,arc_height
                         ,odr_orderext.kwide,odr_orderext.kleng,odr_orderext.kw,odr_orderext.kl,odr_orderext.kya
                         ,odr_orderext.knum,odr_orderext.kwide1,odr_orderext.kleng1,odr_orderext.kw1,odr_orderext.kl1
@@ -469,11 +463,11 @@ namespace lordevo
                         ,[ext_mark], odr_orderext.[createpsn], odr_orderext.[createdate]
                         FROM [odr_orderext] inner join odr_orderware on odr_orderware.upid=odr_orderext.ext_orderid
                         inner join odr_archives on odr_archives.arc_id=odr_orderext.ext_arcid where odr_orderext.ext_orderid='" + SqlValue(dr["upid"]) + @"'";
-                        DataTable dt1 = all.DTab(W);
-                        int nn = 0;
-                        foreach (DataRow dr11 in dt1.Rows)
+                        DataTable parts = all.DTab(partSql);
+                        int part = 0;
+                        foreach (DataRow partRow in parts.Rows)
                         {
-                            nn++;
+                            part++;
 
                             tsql += "INSERT INTO [odr_prouceext]";
                             tsql += "(" + Environment.NewLine;
@@ -489,44 +483,43 @@ namespace lordevo
                             // The component sequence restarts at 1 for each parent row and is
                             // padded to three digits, so the first component is "001" and the
                             // twelfth is "012". chimdt is left empty here.
-                            tsql += "'" + keyno + "','" + SqlValue(dr["order_id"]) + "','" + nn.ToString().PadLeft(3, '0') + "','" + SqlValue(dr11["ext_mdt"]) + "','',"
+                            tsql += "'" + keyno + "','" + SqlValue(dr["order_id"]) + "','" + part.ToString().PadLeft(3, '0') + "','" + SqlValue(partRow["ext_mdt"]) + "','',"
                                 + Environment.NewLine;
-                            tsql += "'" + SqlValue(dr11["arc_tradename"]) + "','" + SqlValue(dr11["arc_box"]) + "','" + SqlValue(dr11["arc_paper"]) + "','" + SqlValue(dr11["arc_wide"]) + "'," + Environment.NewLine;
+                            tsql += "'" + SqlValue(partRow["arc_tradename"]) + "','" + SqlValue(partRow["arc_box"]) + "','" + SqlValue(partRow["arc_paper"]) + "','" + SqlValue(partRow["arc_wide"]) + "'," + Environment.NewLine;
                             // A component's planned quantity comes from ext_num and goes into both
                             // cnum and knum.
-                            tsql += "'" + SqlValue(dr11["arc_lengh"]) + "','" + SqlValue(dr11["arc_height"]) + "','" + SqlValue(dr11["ext_num"]) + "','" + SqlValue(dr11["ext_num"]) + "'," + Environment.NewLine;
-                            tsql += "'" + SqlValue(dr11["kwide"]) + "','" + SqlValue(dr11["kw"]) + "','" + SqlValue(dr11["kleng"]) + "','" + SqlValue(dr11["kl"]) + "'," + Environment.NewLine;
-                            tsql += "'" + SqlValue(dr11["kya"]) + "','" + SqlValue(dr11["kwide1"]) + "','" + SqlValue(dr11["kw1"]) + "','" + SqlValue(dr11["kleng1"]) + "'," + Environment.NewLine;
-                            tsql += "'" + SqlValue(dr11["kl1"]) + "','" + SqlValue(dr11["kya1"]) + "','" + hh.ToString() + "'," + Environment.NewLine;
+                            tsql += "'" + SqlValue(partRow["arc_lengh"]) + "','" + SqlValue(partRow["arc_height"]) + "','" + SqlValue(partRow["ext_num"]) + "','" + SqlValue(partRow["ext_num"]) + "'," + Environment.NewLine;
+                            tsql += "'" + SqlValue(partRow["kwide"]) + "','" + SqlValue(partRow["kw"]) + "','" + SqlValue(partRow["kleng"]) + "','" + SqlValue(partRow["kl"]) + "'," + Environment.NewLine;
+                            tsql += "'" + SqlValue(partRow["kya"]) + "','" + SqlValue(partRow["kwide1"]) + "','" + SqlValue(partRow["kw1"]) + "','" + SqlValue(partRow["kleng1"]) + "'," + Environment.NewLine;
+                            tsql += "'" + SqlValue(partRow["kl1"]) + "','" + SqlValue(partRow["kya1"]) + "','" + ext.ToString() + "'," + Environment.NewLine;
                             // For components, knum1 is taken from the component's own knum1 and dw
                             // comes from the archive record.
-                            tsql += "'" + SqlValue(dr11["knum1"]) + "','','','" + SqlValue(dr11["arc_dw"]) + "'" + Environment.NewLine;
+                            tsql += "'" + SqlValue(partRow["knum1"]) + "','','','" + SqlValue(partRow["arc_dw"]) + "'" + Environment.NewLine;
                             tsql += ");" + Environment.NewLine;
 
                         }
                     }
-                    gg = 0;
                     // The first character is kept as a prefix and the rest is parsed and
                     // incremented. For example, "A1001" becomes prefix "A" plus 1002, giving
                     // "A1002". The part after the first character must parse as a number, or
                     // double.Parse throws.
-                    gg = double.Parse(keyno.Substring(1, keyno.Length - 1)) + 1;
+                    double nextNumber = double.Parse(keyno.Substring(1, keyno.Length - 1)) + 1;
                     // This runs only for ticked rows, so unticked rows never consume a number.
-                    keyno = keyno.Substring(0, 1) + gg;
+                    keyno = keyno.Substring(0, 1) + nextNumber;
                 }
             }
-            int ss=0;
+            int saved=0;
             if (tsql != "")
             {
                // All inserts for all ticked rows and their components go to the database as one
                // batch. A return of -1 is the only result treated as failure.
-               ss= all.ExcQSQL(tsql);
-               if (ss != -1)
+               saved= all.ExcQSQL(tsql);
+               if (saved != -1)
                {
                    MessageBox.Show("生成成功!", all.CPYName);
                    // Delete only marks a row as Deleted and leaves it in Rows until AcceptChanges.
                    // That is why deleting inside this foreach does not break the enumeration.
-                   foreach (DataRow dr in ab.Rows)
+                   foreach (DataRow dr in table.Rows)
                    {
                        if (bool.Parse(dr["aa"].ToString()))
                        {
@@ -535,7 +528,7 @@ namespace lordevo
                    }
                    // AcceptChanges removes the deleted rows from the table, so the produced items
                    // leave the list without a reload.
-                   ab.AcceptChanges();
+                   table.AcceptChanges();
                    // The owning form passed to the constructor reloads, so its production overview
                    // shows the new rows.
                    this.odr_proucemian.odr_manage_Load(null, null);
