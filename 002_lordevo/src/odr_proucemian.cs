@@ -168,8 +168,8 @@ namespace lordevo
             // EndEdit commits a check box the user has just clicked, so its value is in the
             // DataRow before the loop reads it.
             dataGridView1.EndEdit();
-            string str = "";
-            string strmdt = "";
+            string orderkey = "";
+            string mdtkey = "";
             foreach (DataRow dr in (odr_order1.Tables["odr_orderware"] ?? new DataTable()).Rows)
             {
                 // A blank tick cell is written back as "false" so bool.Parse can read it.
@@ -181,8 +181,8 @@ namespace lordevo
                 {
                     // The two lists are quoted and comma-separated, and each ends with a trailing
                     // comma. Example: ticking orders A1 and B2 gives "'A1','B2',".
-                    str += "'" + dr["order_id"].ToString().Trim() + "',";
-                    strmdt += "'" + dr["order_mdt"].ToString().Trim() + "',";
+                    orderkey += "'" + dr["order_id"].ToString().Trim() + "',";
+                    mdtkey += "'" + dr["order_mdt"].ToString().Trim() + "',";
                 }
 
             }
@@ -190,13 +190,13 @@ namespace lordevo
 
             // An empty list means nothing was ticked, so the user is asked to pick an order and no
             // form opens.
-            if (str == "")
+            if (orderkey == "")
             {
                 MessageBox.Show("请选择要生产的订单!", all.CPYName, MessageBoxButtons.OK,MessageBoxIcon.Information);
             }
             else
             {
-                order__produce ordp = new order__produce(str, strmdt);
+                order__produce ordp = new order__produce(orderkey, mdtkey);
                 ordp.ShowDialog();
             }
 
@@ -417,25 +417,23 @@ namespace lordevo
         {
             if (e.RowIndex >= 0 && dataGridView1.Columns.Contains("knumall") && e.ColumnIndex == dataGridView1.Columns["knumall"].Index)
             {
-                string str = dataGridView1.Rows[e.RowIndex].Cells[dataGridView1.Columns["knum1"].Index].Value.ToString();
+                string knum1 = dataGridView1.Rows[e.RowIndex].Cells[dataGridView1.Columns["knum1"].Index].Value.ToString();
 
                 // A blank count is read as 0. When knum1 is 0 the grid draws the cell its own way.
-                if (str.Trim() == "")
+                if (knum1.Trim() == "")
                 {
-                    str = "0";
+                    knum1 = "0";
                 }
-                if (double.Parse(str) > 0)
+                if (double.Parse(knum1) > 0)
                 {
-                    string str1 = dataGridView1.Rows[e.RowIndex].Cells[dataGridView1.Columns["knum"].Index].Value.ToString();
-                    if (str1.Trim() == "")
+                    string knum = dataGridView1.Rows[e.RowIndex].Cells[dataGridView1.Columns["knum"].Index].Value.ToString();
+                    if (knum.Trim() == "")
                     {
-                        str1 = "0";
+                        knum = "0";
                     }
 
-                    string str2 = str1 + "+" + str;
-                    Image img;
-
-                    img = Properties.Resources.sincol_net;
+                    string counts = knum + "+" + knum1;
+                    Image img = Properties.Resources.sincol_net;
 
                     Rectangle rectangle = new Rectangle(e.CellBounds.X + 3, e.CellBounds.Y + 5, e.CellBounds.Height - 15, e.CellBounds.Height - 12);
                     using (img)
@@ -456,7 +454,7 @@ namespace lordevo
                                 };
                                 e.Graphics.DrawLines(dott, ps);
                                 e.Graphics.DrawImage(img, rectangle);
-                                e.Graphics.DrawString(str2.ToString(),
+                                e.Graphics.DrawString(counts,
                                    e.CellStyle.Font, Brushes.Red, e.CellBounds.Left + 20,
                                    e.CellBounds.Top + 5, StringFormat.GenericDefault);
                                 // Handled stops the grid from painting the cell again over the
@@ -474,22 +472,20 @@ namespace lordevo
             {
                 if(dataGridView1.Rows[e.RowIndex].Cells["order_mdt"].Value==DBNull.Value) return;
 
-                string str = dataGridView1.Rows[e.RowIndex].Cells["order_mdt"].Value.ToString();
-                string str3 = dataGridView1.Rows[e.RowIndex].Cells["order_ext"].Value.ToString();
+                string mdt = dataGridView1.Rows[e.RowIndex].Cells["order_mdt"].Value.ToString();
+                string ext = dataGridView1.Rows[e.RowIndex].Cells["order_ext"].Value.ToString();
                 // A blank order_ext is read as false.
-                if (str3.ToString().Trim() == "")
+                if (ext.Trim() == "")
                 {
-                    str3 = "false";
+                    ext = "false";
                 }
                 {
 
 
-                    if (bool.Parse(str3))
+                    if (bool.Parse(ext))
                     {
 
-                        Image img;
-
-                        img = Properties.Resources.sincol_net;
+                        Image img = Properties.Resources.sincol_net;
 
                         Rectangle rectangle = new Rectangle(e.CellBounds.X + 3, e.CellBounds.Y + 5, e.CellBounds.Height - 15, e.CellBounds.Height - 12);
                         using (img)
@@ -507,7 +503,7 @@ namespace lordevo
                                 };
                                     e.Graphics.DrawLines(dott, ps);
                                     e.Graphics.DrawImage(img, rectangle);
-                                    e.Graphics.DrawString(str.ToString(),
+                                    e.Graphics.DrawString(mdt,
                                        e.CellStyle.Font, Brushes.Crimson, e.CellBounds.Left + 20,
                                        e.CellBounds.Top + 5, StringFormat.GenericDefault);
                                     e.Handled = true;
@@ -956,25 +952,23 @@ namespace lordevo
         {
             if (e.RowIndex >= 0 && e.ColumnIndex == dataGridView2.Columns["knumall"].Index)
             {
-                string str = dataGridView2.Rows[e.RowIndex].Cells[dataGridView2.Columns["knum1"].Index].Value.ToString();
+                string knum1 = dataGridView2.Rows[e.RowIndex].Cells[dataGridView2.Columns["knum1"].Index].Value.ToString();
 
 
-                if (str.Trim() == "")
+                if (knum1.Trim() == "")
                 {
-                    str = "0";
+                    knum1 = "0";
                 }
-                if (double.Parse(str) > 0)
+                if (double.Parse(knum1) > 0)
                 {
-                    string str1 = dataGridView2.Rows[e.RowIndex].Cells[dataGridView2.Columns["knum"].Index].Value.ToString();
-                    if (str1.Trim() == "")
+                    string knum = dataGridView2.Rows[e.RowIndex].Cells[dataGridView2.Columns["knum"].Index].Value.ToString();
+                    if (knum.Trim() == "")
                     {
-                        str1 = "0";
+                        knum = "0";
                     }
 
-                    string str2 = str1 + "+" + str;
-                    Image img;
-
-                    img = Properties.Resources.sincol_net;
+                    string counts = knum + "+" + knum1;
+                    Image img = Properties.Resources.sincol_net;
 
                     Rectangle rectangle = new Rectangle(e.CellBounds.X + 3, e.CellBounds.Y + 5, e.CellBounds.Height - 15, e.CellBounds.Height - 12);
                     using (img)
@@ -992,7 +986,7 @@ namespace lordevo
                                 };
                                 e.Graphics.DrawLines(dott, ps);
                                 e.Graphics.DrawImage(img, rectangle);
-                                e.Graphics.DrawString(str2.ToString(),
+                                e.Graphics.DrawString(counts,
                                    e.CellStyle.Font, Brushes.Red, e.CellBounds.Left + 20,
                                    e.CellBounds.Top + 5, StringFormat.GenericDefault);
                                 e.Handled = true;
@@ -1037,7 +1031,7 @@ namespace lordevo
             {
                 return;
             }
-            string str = "";
+            string sql = "";
 
             foreach (DataRow row in ds.Tables["odr_prouce"].Rows)
             {
@@ -1045,16 +1039,15 @@ namespace lordevo
                 {
                     // Quotes in c_id are doubled so the value stays inside its string literal. All
                     // deletes go to the server as one batch separated by semicolons.
-                    str += "delete odr_prouce where c_id='" + row["c_id"].ToString().Replace("'", "''") + "';";
+                    sql += "delete odr_prouce where c_id='" + row["c_id"].ToString().Replace("'", "''") + "';";
                 }
             }
-            if (str != "")
+            if (sql != "")
             {
-                int mbx = 0;
                 // ExcQSQL returning -1 is treated as failure. In that case the local rows are left
                 // as they are.
-                mbx = all.ExcQSQL(str);
-                if (mbx != -1)
+                int deleted = all.ExcQSQL(sql);
+                if (deleted != -1)
                 {
                     MessageBox.Show("删除成功!", all.CPYName);
                     foreach (DataRow row in ds.Tables["odr_prouce"].Rows)
