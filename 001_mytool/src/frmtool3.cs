@@ -575,9 +575,8 @@ namespace mytool
         {
             foreach (Control c in parent.Controls)
             {
-                foreach (Binding b in c.DataBindings)
+                foreach (Binding binding in c.DataBindings)
                 {
-                    Binding binding = b;
                     c.TextChanged += delegate
                     {
                         BindingManagerBase m = binding.BindingManagerBase;

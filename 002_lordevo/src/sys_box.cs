@@ -220,10 +220,10 @@ namespace lordevo
 
                         //写删除语句------------------
                         string strsql = "delete from sys_box where box_id='" + box_id.Text.Trim().Replace("'", "''") + "'";
-                        int x = all.ExcQSQL(strsql);
+                        int deleted = all.ExcQSQL(strsql);
                  // A result of 0 or -1 is not treated as a delete; then nothing is cleared and no
                  // message appears.
-                 if (x != -1 && x != 0)
+                 if (deleted != -1 && deleted != 0)
                   {
                             MessageBox.Show("删除成功", all.CPYName);
                             all.txtclear(this.groupBox3);
@@ -609,8 +609,8 @@ namespace lordevo
                         //添加检测
                         while (true)
                         {
-                            string s11 = "select * from sys_box where box_id='" + dr["box_id"].ToString().Trim().Replace("'", "''") + "'";
-                            DataTable dt = all.DTab(s11);
+                            string sql = "select * from sys_box where box_id='" + dr["box_id"].ToString().Trim().Replace("'", "''") + "'";
+                            DataTable dt = all.DTab(sql);
                             if (dt.Rows.Count <= 0)
                             {
                                 break;

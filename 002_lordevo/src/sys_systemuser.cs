@@ -191,18 +191,18 @@ namespace lordevo
 
             this.dataGridView1.EndEdit();
             DataSet set = (DataSet)bindingSource1.DataSource;
-            bool f = false;
+            bool anyTicked = false;
             foreach (DataRow row in set.Tables["sys_user"].Rows)
             {
                 if (row["aa"].ToString() == "")
                 { row["aa"] = "false"; }
                 if (bool.Parse(row["aa"].ToString()))
                 {
-                    f = true;
+                    anyTicked = true;
                     break;
                 }
             }
-            if (!f)
+            if (!anyTicked)
             {
                 return;
             }
@@ -290,18 +290,18 @@ namespace lordevo
         {//删除
              this.dataGridView1.EndEdit();
             DataSet set = (DataSet)bindingSource1.DataSource;
-            bool f=false;
+            bool anyTicked=false;
             foreach (DataRow row in set.Tables["sys_user"].Rows)
             {
                 if (row["aa"].ToString() == "") { row["aa"] = "false"; }
 
                 if (bool.Parse(row["aa"].ToString()))
                 {
-                    f = true;
+                    anyTicked = true;
                     break;
                 }
             }
-            if (!f) {
+            if (!anyTicked) {
                 return;
             }
                 DialogResult rst = MessageBox.Show("确定要删除吗?", all.CPYName, MessageBoxButtons.YesNo);
