@@ -32,7 +32,7 @@ namespace lordevo.tests
         static string FindRoot()
         {
             string dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(dir, "002_lordevo")))
+            while (!Directory.Exists(Path.Combine(dir, "lordevo/db")))
             {
                 dir = Path.GetDirectoryName(dir.TrimEnd(Path.DirectorySeparatorChar));
             }
@@ -47,7 +47,7 @@ namespace lordevo.tests
             var info = new ProcessStartInfo("dotnet",
                 string.Format("\"{0}\" --port {1} --db \"{2}\" --schema \"{3}\"",
                     Path.Combine(Root, "stubs/sqlserver/bin/Release/net10.0/sqlserver.dll"), Port, file,
-                    Path.Combine(Root, "002_lordevo/db/schema.sql")));
+                    Path.Combine(Root, "lordevo/db/schema.sql")));
             info.UseShellExecute = false;
             info.RedirectStandardOutput = true;
             server = Process.Start(info);
