@@ -518,11 +518,12 @@ namespace lordevo
 
         /// <summary>
         /// Re-attaches filter header cells after the binding changes, but only once filtering has
-        /// been turned on, which sets bx. The " ", ad_up and ad_check columns keep plain headers.
+        /// been turned on, which sets filterHeaders. The " ", ad_up and ad_check columns keep
+        /// plain headers.
         /// </summary>
         private void dataGridView1_BindingContextChanged(object sender, EventArgs e)
         {
-            if(bx)
+            if(filterHeaders)
             {
             // With no data source there are no columns to wrap.
             if (dataGridView1.DataSource == null) { return; }
@@ -579,7 +580,7 @@ namespace lordevo
         private void dataGridView1_RowPrePaint(object sender, DataGridViewRowPrePaintEventArgs e)
         {
         }
-        private bool bx = false;
+        private bool filterHeaders = false;
         /// <summary>
         /// Toggles filter headers on dataGridView1. Turning it on wraps every header except the aa
         /// tick column.
@@ -609,9 +610,9 @@ namespace lordevo
                         //筛选
                         column.HeaderCell = new DataGridViewAutoFilterColumnHeaderCell(
                             column.HeaderCell);
-                        // bx tells BindingContextChanged to re-attach filter headers after later
-                        // rebinding.
-                        bx = true;
+                        // filterHeaders tells BindingContextChanged to re-attach filter headers
+                        // after later rebinding.
+                        filterHeaders = true;
                     }
                 }
             }
@@ -671,13 +672,14 @@ namespace lordevo
 
         /// <summary>
         /// ItemCheck fires before the check state changes, so GetItemChecked still returns the old
-        /// state. When ch is true the item is being unticked and its columns are hidden. Ticking an
-        /// item shows them. Each index matches an item in checkedListBox1: 0 is the cutting columns
-        /// on both order grids, and 1 to 5 are num1 to num5, which only the order view has.
+        /// state. When wasChecked is true the item is being unticked and its columns are hidden.
+        /// Ticking an item shows them. Each index matches an item in checkedListBox1: 0 is the
+        /// cutting columns on both order grids, and 1 to 5 are num1 to num5, which only the order
+        /// view has.
         /// </summary>
         private void checkedListBox1_ItemCheck(object sender, ItemCheckEventArgs e)
         {
-            bool ch;
+            bool wasChecked;
             if (e.Index > 0 && !dataGridView1.Columns.Contains("num" + e.Index))
             {
                 return;
@@ -686,9 +688,9 @@ namespace lordevo
             {
                 case 0:
                     {
-                        ch = checkedListBox1.GetItemChecked(0);
+                        wasChecked = checkedListBox1.GetItemChecked(0);
 
-                        if (ch)
+                        if (wasChecked)
                         {
                             //开料
 
@@ -750,9 +752,9 @@ namespace lordevo
                     }
                 case 1:
                     {
-                        ch = checkedListBox1.GetItemChecked(1);
+                        wasChecked = checkedListBox1.GetItemChecked(1);
 
-                        if (ch)
+                        if (wasChecked)
                         {
                             //订纸
                             dataGridView1.Columns["num1"].Visible = false;
@@ -768,9 +770,9 @@ namespace lordevo
                     }
                 case 2:
                     {
-                        ch = checkedListBox1.GetItemChecked(2);
+                        wasChecked = checkedListBox1.GetItemChecked(2);
 
-                        if (ch)
+                        if (wasChecked)
                         {
                             //来纸
 
@@ -788,9 +790,9 @@ namespace lordevo
                     }
                 case 3:
                     {
-                        ch = checkedListBox1.GetItemChecked(3);
+                        wasChecked = checkedListBox1.GetItemChecked(3);
 
-                        if (ch)
+                        if (wasChecked)
                         {
                             //领纸
 
@@ -808,9 +810,9 @@ namespace lordevo
                     }
                 case 4:
                     {
-                        ch = checkedListBox1.GetItemChecked(4);
+                        wasChecked = checkedListBox1.GetItemChecked(4);
 
-                        if (ch)
+                        if (wasChecked)
                         {
                             //生产
                             dataGridView1.Columns["num4"].Visible = false;
@@ -827,9 +829,9 @@ namespace lordevo
                     }
                 case 5:
                     {
-                        ch = checkedListBox1.GetItemChecked(5);
+                        wasChecked = checkedListBox1.GetItemChecked(5);
 
-                        if (ch)
+                        if (wasChecked)
                         {
                             //送货
                             dataGridView1.Columns["num5"].Visible = false;
